@@ -17,7 +17,7 @@ public class ArchiveMail
     public int nFiles;
 
     [STAThread]
-    public static void main(string[] args)
+    public static void Main(string[] args)
     {
         // Only the archiver is constructed here; args are ignored.
         new ArchiveMail();

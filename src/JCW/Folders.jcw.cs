@@ -56,7 +56,7 @@ public class __Folders_Helper : Folders, com.ms.vjsharp.com.IJavaCOMInterfaceWra
         // on this side are Java-language code.
         try
         {
-            System.Object __gItem__retval;
+            com.ms.com.Variant __gItem__retval;
                                            
             // The index Variant is unwrapped to a CLR object and passed to the indexer as is. Its
             // type and range are checked only by the collection.
@@ -94,7 +94,7 @@ public class __Folders_Helper : Folders, com.ms.vjsharp.com.IJavaCOMInterfaceWra
         // exception to a Java one.
         try
         {
-            System.Object __gParent__retval;
+            com.ms.com.Variant __gParent__retval;
             
             System.Object __gParent_tmp__retval;
             __gParent_tmp__retval = __obj.Parent;
@@ -124,7 +124,7 @@ public class __Folders_Helper : Folders, com.ms.vjsharp.com.IJavaCOMInterfaceWra
     {
         try
         {
-            System.Object __gApplication__retval;
+            com.ms.com.Variant __gApplication__retval;
             
             System.Object __gApplication_tmp__retval;
             __gApplication_tmp__retval = __obj.Application;
@@ -154,7 +154,7 @@ public class __Folders_Helper : Folders, com.ms.vjsharp.com.IJavaCOMInterfaceWra
     {
         try
         {
-            System.Object __gSession__retval;
+            com.ms.com.Variant __gSession__retval;
             
             System.Object __gSession_tmp__retval;
             __gSession_tmp__retval = __obj.Session;
@@ -185,7 +185,7 @@ public class __Folders_Helper : Folders, com.ms.vjsharp.com.IJavaCOMInterfaceWra
         // The count comes back as a Variant, not as an int.
         try
         {
-            System.Object __gCount__retval;
+            com.ms.com.Variant __gCount__retval;
             
             System.Object __gCount_tmp__retval;
             __gCount_tmp__retval = __obj.Count;
@@ -261,7 +261,7 @@ public class __Folders_Helper : Folders, com.ms.vjsharp.com.IJavaCOMInterfaceWra
     {
         try
         {
-            System.Object __Add__retval;
+            com.ms.com.Variant __Add__retval;
                                       
             // The name is passed to the collection unconverted beyond Variant unwrapping.
             System.Object __Add__Name=com.ms.vjsharp.com.COMMarshaller.toSystemObject(Name);
@@ -294,7 +294,7 @@ public class __Folders_Helper : Folders, com.ms.vjsharp.com.IJavaCOMInterfaceWra
     {
         try
         {
-            System.Object __Sort__retval;
+            com.ms.com.Variant __Sort__retval;
                                                              
             // Both arguments are unwrapped in order and passed on without range checks.
             System.Object __Sort__SortOrder=com.ms.vjsharp.com.COMMarshaller.toSystemObject(SortOrder);
@@ -327,7 +327,7 @@ public class __Folders_Helper : Folders, com.ms.vjsharp.com.IJavaCOMInterfaceWra
     {
         try
         {
-            System.Object __Delete__retval;
+            com.ms.com.Variant __Delete__retval;
                                
             System.Object __Delete_tmp__retval;
             // Deletes through the wrapped collection. A failure surfaces as a Java exception.
@@ -358,7 +358,7 @@ public class __Folders_Helper : Folders, com.ms.vjsharp.com.IJavaCOMInterfaceWra
     {
         try
         {
-            System.Object __GetFirst__retval;
+            com.ms.com.Variant __GetFirst__retval;
                                
             System.Object __GetFirst_tmp__retval;
             // The traversal calls delegate straight to the collection and keep no cursor here, so
@@ -390,7 +390,7 @@ public class __Folders_Helper : Folders, com.ms.vjsharp.com.IJavaCOMInterfaceWra
     {
         try
         {
-            System.Object __GetLast__retval;
+            com.ms.com.Variant __GetLast__retval;
                                
             System.Object __GetLast_tmp__retval;
             __GetLast_tmp__retval = __obj.GetLast();
@@ -420,7 +420,7 @@ public class __Folders_Helper : Folders, com.ms.vjsharp.com.IJavaCOMInterfaceWra
     {
         try
         {
-            System.Object __GetNext__retval;
+            com.ms.com.Variant __GetNext__retval;
                                
             System.Object __GetNext_tmp__retval;
             // The collection's own position state decides what comes next.
@@ -451,7 +451,7 @@ public class __Folders_Helper : Folders, com.ms.vjsharp.com.IJavaCOMInterfaceWra
     {
         try
         {
-            System.Object __GetPrevious__retval;
+            com.ms.com.Variant __GetPrevious__retval;
                                
             System.Object __GetPrevious_tmp__retval;
             __GetPrevious_tmp__retval = __obj.GetPrevious();

@@ -4,7 +4,7 @@ namespace cdo.JCW
     [com.ms.vjsharp.cor.JavaInterfaces("2;cdo/InfoStores;com/ms/vjsharp/com/IJavaCOMInterfaceWrapper;")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public class __InfoStores_Helper : cdo.JCW.InfoStores, com.ms.vjsharp.com.IJavaCOMInterfaceWrapper
+    public class __InfoStores_Helper : cdo.InfoStores, com.ms.vjsharp.com.IJavaCOMInterfaceWrapper
     {
         /// <exclude/>
         private MAPI.InfoStores __obj = null;
@@ -39,7 +39,7 @@ namespace cdo.JCW
         /// <exclude/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [com.ms.vjsharp.cor.JavaFlags(0x8009)]
-        public static cdo.JCW.InfoStores AttemptQI(System.Object obj)
+        public static cdo.InfoStores AttemptQI(System.Object obj)
         {
             // Resolves the shared class wrapper, so that repeated casts of the same COM object
             // reuse one cached interface wrapper.
@@ -49,7 +49,7 @@ namespace cdo.JCW
             else if (obj is com.ms.vjsharp.com.IJavaCOMClassWrapper)
                 jccw = (com.ms.vjsharp.com.IJavaCOMClassWrapper)obj;
             else
-                return (cdo.JCW.InfoStores)obj;
+                return (cdo.InfoStores)obj;
 
             // The cast throws InvalidCastException if the underlying object is not a
             // MAPI.InfoStores. No null or type check comes first.
@@ -81,7 +81,7 @@ namespace cdo.JCW
             else if (obj is com.ms.vjsharp.com.IJavaCOMClassWrapper)
                 jccw = (com.ms.vjsharp.com.IJavaCOMClassWrapper)obj;
             else
-                return (obj is cdo.JCW.InfoStores);
+                return (obj is cdo.InfoStores);
 
             System.Object comobj = jccw.getCOMObject();
             return (comobj is MAPI.InfoStores);
@@ -208,7 +208,7 @@ namespace cdo.JCW
         /// <exclude/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [com.ms.vjsharp.cor.JavaFlags(0x8009)]
-        public static cdo.JCW.InfoStores getJavaCOMInterfaceWrapper(MAPI.InfoStores obj)
+        public static cdo.InfoStores getJavaCOMInterfaceWrapper(MAPI.InfoStores obj)
         {
             // Null stays null instead of producing a wrapper around nothing.
             if (obj == null)
@@ -219,8 +219,8 @@ namespace cdo.JCW
             if (obj is com.ms.vjsharp.com.INETCallableWrapper)
             {
                 System.Object wrapped = ((com.ms.vjsharp.com.INETCallableWrapper)obj).getWrappedObject();
-                if (wrapped is cdo.JCW.InfoStores)
-                    return (cdo.JCW.InfoStores)wrapped;
+                if (wrapped is cdo.InfoStores)
+                    return (cdo.InfoStores)wrapped;
                 else
                     return new __InfoStores_Helper(obj);
             }
@@ -231,7 +231,7 @@ namespace cdo.JCW
         /// <exclude/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [com.ms.vjsharp.cor.JavaFlags(0x8009)]
-        public static cdo.JCW.InfoStores getJavaCOMInterfaceWrapper(System.Object obj)
+        public static cdo.InfoStores getJavaCOMInterfaceWrapper(System.Object obj)
         {
             // The cast throws for objects that are not InfoStores. Null casts to null and so
             // returns null.
@@ -242,7 +242,7 @@ namespace cdo.JCW
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [com.ms.vjsharp.cor.JavaFlags(0x8009)]
         public static void getJavaCOMInterfaceWrapperArray(MAPI.InfoStores[] sysObjArray,
-            cdo.JCW.InfoStores[] javaArray)
+            cdo.InfoStores[] javaArray)
         {
             // Either array being null makes this a no-op.
             if (sysObjArray == null || javaArray == null)

@@ -9,14 +9,14 @@ using System.Runtime.InteropServices;
 using System.ComponentModel;
 namespace cdo.JCW{
 	/// <summary>
-	/// This class wraps a MAPI.Message so that it can be used through the cdo.JCW.Message interface
+	/// This class wraps a MAPI.Message so that it can be used through the cdo.Message interface
 	/// and as a COM interface wrapper. The static members convert between raw messages and wrapped
 	/// ones, singly or in arrays.
 	/// </summary>
 	[JavaInterfaces("2;cdo/Message;com/ms/vjsharp/com/IJavaCOMInterfaceWrapper;")]
 	[ComVisible(false)]
 	[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-	public class __Message_Helper :  cdo.JCW.Message, com.ms.vjsharp.com.IJavaCOMInterfaceWrapper 
+	public class __Message_Helper :  cdo.Message, com.ms.vjsharp.com.IJavaCOMInterfaceWrapper 
 	{
 		/// <summary>
 		/// This is the COM message every instance method forwards to. Only the constructors assign
@@ -53,7 +53,7 @@ namespace cdo.JCW{
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[JavaFlags(0x8009)]
-		public static cdo.JCW.Message AttemptQI(Object obj)
+		public static cdo.Message AttemptQI(Object obj)
 		{
 			com.ms.vjsharp.com.IJavaCOMClassWrapper helper = null;
 			// A caller may hold either the interface wrapper or the class wrapper around the same
@@ -64,7 +64,7 @@ namespace cdo.JCW{
 			else if (obj is com.ms.vjsharp.com.IJavaCOMClassWrapper)
 				helper = (com.ms.vjsharp.com.IJavaCOMClassWrapper)obj;
 			else 
-				return (cdo.JCW.Message)obj;	/* OK, this object can't be coerced - it's probably a normal class that happens to implement this interface.    Return it since it's already a wrapper */
+				return (cdo.Message)obj;	/* OK, this object can't be coerced - it's probably a normal class that happens to implement this interface.    Return it since it's already a wrapper */
 			Object unk = helper.getCOMObject();
 			// If the wrapped COM object is not a MAPI.Message, this cast throws
 			// InvalidCastException before anything is cached.
@@ -140,7 +140,7 @@ namespace cdo.JCW{
 			else if (obj is com.ms.vjsharp.com.IJavaCOMClassWrapper)
 				helper = (com.ms.vjsharp.com.IJavaCOMClassWrapper)obj;
 			else 
-				return (obj is cdo.JCW.Message);
+				return (obj is cdo.Message);
 			Object unk = helper.getCOMObject();
 			// The `as` operator turns a non-message COM object into false, where AttemptQI would
 			// throw on the same object.
@@ -428,15 +428,15 @@ namespace cdo.JCW{
 		/// </summary>
 		[JavaFlags(0x8009)]
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static cdo.JCW.Message getJavaCOMInterfaceWrapper(MAPI.Message obj){
+		public static cdo.Message getJavaCOMInterfaceWrapper(MAPI.Message obj){
 			if (obj == null)
 				return null;
 			else if (obj is com.ms.vjsharp.com.INETCallableWrapper)	{
 				// A message that came from .NET code wrapped as COM is unwrapped. The caller then
 				// gets back its own object rather than a helper around that object's COM wrapper.
 				Object wrapped = ((com.ms.vjsharp.com.INETCallableWrapper)obj).getWrappedObject();
-				if ( wrapped is cdo.JCW.Message )
-					return (cdo.JCW.Message)wrapped;
+				if ( wrapped is cdo.Message )
+					return (cdo.Message)wrapped;
 				else  
 					return new __Message_Helper(obj);
 			}
@@ -445,7 +445,7 @@ namespace cdo.JCW{
 		}
 		[JavaFlags(0x8009)]
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static cdo.JCW.Message getJavaCOMInterfaceWrapper(Object obj) {
+		public static cdo.Message getJavaCOMInterfaceWrapper(Object obj) {
 			// A null argument passes through the cast and yields null. Any other object that is
 			// not a MAPI.Message makes the cast throw InvalidCastException.
 			return getJavaCOMInterfaceWrapper((MAPI.Message)obj);
@@ -455,7 +455,7 @@ namespace cdo.JCW{
 		/// </summary>
 		[JavaFlags(0x8009)]
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void getJavaCOMInterfaceWrapperArray(MAPI.Message[] sysObjArray,cdo.JCW.Message[] javaArray){
+		public static void getJavaCOMInterfaceWrapperArray(MAPI.Message[] sysObjArray,cdo.Message[] javaArray){
 			// A null source array or a null target array makes the whole call do nothing, and no
 			// exception is thrown.
 			if (sysObjArray == null)

@@ -7,7 +7,6 @@ using com.ms.directX;
 using com.ms.vjsharp.com;
 using com.ms.dll;
 using com.ms.activeX;
-using ArchiveMail;
 namespace cdo.JCW
 {
 	/// <summary>

@@ -7,7 +7,7 @@ namespace cdo.JCW
 	[com.ms.vjsharp.cor.JavaInterfaces(@"2;cdo/RecurrencePattern;com/ms/vjsharp/com/IJavaCOMInterfaceWrapper;")]
 	[System.Runtime.InteropServices.ComVisible(false)]
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public class __RecurrencePattern_Helper : cdo.JCW.RecurrencePattern, com.ms.vjsharp.com.IJavaCOMInterfaceWrapper
+	public class __RecurrencePattern_Helper : cdo.RecurrencePattern, com.ms.vjsharp.com.IJavaCOMInterfaceWrapper
 	{
 		/// <summary>
 		/// The COM object that every property call uses. It is set only in the constructors and
@@ -36,14 +36,14 @@ namespace cdo.JCW
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[com.ms.vjsharp.cor.JavaFlags(0x8009)]
-		public static cdo.JCW.RecurrencePattern AttemptQI(object obj)
+		public static cdo.RecurrencePattern AttemptQI(object obj)
 		{
 			object otmp=null;
 			// An interface wrapper is first taken back to its class wrapper, so both wrapper kinds
 			// end up sharing the one cached helper.
 			if(obj is com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)otmp=((com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)obj).getJCCW();
 			else if(obj is com.ms.vjsharp.com.IJavaCOMClassWrapper)otmp=(com.ms.vjsharp.com.IJavaCOMClassWrapper)obj;
-			else return (cdo.JCW.RecurrencePattern)obj;
+			else return (cdo.RecurrencePattern)obj;
 			object comobj=((com.ms.vjsharp.com.IJavaCOMClassWrapper)otmp).getCOMObject();
 			MAPI.RecurrencePattern sysobj=(MAPI.RecurrencePattern)comobj;
 			// The helper is cached on the class wrapper under its own type name, so repeated calls
@@ -67,7 +67,7 @@ namespace cdo.JCW
 			object otmp=null;
 			if(obj is com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)otmp=((com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)obj).getJCCW();
 			else if(obj is com.ms.vjsharp.com.IJavaCOMClassWrapper)otmp=(com.ms.vjsharp.com.IJavaCOMClassWrapper)obj;
-			else return obj is cdo.JCW.RecurrencePattern;
+			else return obj is cdo.RecurrencePattern;
 			// Only the held COM object decides the answer.
 			object comobj=((com.ms.vjsharp.com.IJavaCOMClassWrapper)otmp).getCOMObject();
 			return comobj is MAPI.RecurrencePattern;
@@ -237,7 +237,7 @@ namespace cdo.JCW
 		/// </summary>
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		[com.ms.vjsharp.cor.JavaFlags(0x8009)]
-		public static cdo.JCW.RecurrencePattern getJavaCOMInterfaceWrapper(MAPI.RecurrencePattern obj)
+		public static cdo.RecurrencePattern getJavaCOMInterfaceWrapper(MAPI.RecurrencePattern obj)
 		{
 			// Null in gives null out.
 			if((object)obj==null)return null;
@@ -249,7 +249,7 @@ namespace cdo.JCW
 				if((Object)obj is com.ms.vjsharp.com.INETCallableWrapper)
 				{
 					object o=((com.ms.vjsharp.com.INETCallableWrapper)(Object)obj).getWrappedObject();
-					if(o is cdo.JCW.RecurrencePattern)return (cdo.JCW.RecurrencePattern)o;
+					if(o is cdo.RecurrencePattern)return (cdo.RecurrencePattern)o;
 					else return new cdo.JCW.__RecurrencePattern_Helper(obj);
 				}
 				else return new cdo.JCW.__RecurrencePattern_Helper(obj);
@@ -258,14 +258,14 @@ namespace cdo.JCW
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		[com.ms.vjsharp.cor.JavaFlags(0x8009)]
-		public static cdo.JCW.RecurrencePattern getJavaCOMInterfaceWrapper(object obj)
+		public static cdo.RecurrencePattern getJavaCOMInterfaceWrapper(object obj)
 		{
 			return getJavaCOMInterfaceWrapper((MAPI.RecurrencePattern)obj);
 		}
 
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		[com.ms.vjsharp.cor.JavaFlags(0x8009)]
-		public static void getJavaCOMInterfaceWrapperArray(MAPI.RecurrencePattern[] sysObjArray,cdo.JCW.RecurrencePattern[] javaArray)
+		public static void getJavaCOMInterfaceWrapperArray(MAPI.RecurrencePattern[] sysObjArray,cdo.RecurrencePattern[] javaArray)
 		{
 			if(sysObjArray==null || javaArray==null)return;
 			int objArrayLen=0;

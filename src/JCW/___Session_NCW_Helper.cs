@@ -27,7 +27,7 @@ namespace cdo.JCW
 	/// </summary>
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
 	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)]
-	public static object AddressBook(cdo.JCW._Session _java_obj,object Recipients,object Title,object OneAddress,object ForceResolution,object RecipLists,object ToLabel,object CcLabel,object BccLabel,object ParentWindow)
+	public static object AddressBook(cdo._Session _java_obj,object Recipients,object Title,object OneAddress,object ForceResolution,object RecipLists,object ToLabel,object CcLabel,object BccLabel,object ParentWindow)
 	{object __retObj = null;
 	// Holds a ComSuccessException whose HRESULT is nonzero, so it can be rethrown from the finally
 	// block once the return value has been converted. A zero HRESULT is dropped and the call
@@ -81,7 +81,7 @@ namespace cdo.JCW
 
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
 	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)]
-	public static object CompareIDs(cdo.JCW._Session _java_obj,object ID1,object ID2)
+	public static object CompareIDs(cdo._Session _java_obj,object ID1,object ID2)
 	{object __retObj = null;
 	// Same trapping rule as AddressBook: nonzero success codes are deferred to the finally block,
 	// and a zero code is ignored.
@@ -123,7 +123,7 @@ namespace cdo.JCW
 
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
 	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)]
-	public static object CreateConversationIndex(cdo.JCW._Session _java_obj,object ParentIndex)
+	public static object CreateConversationIndex(cdo._Session _java_obj,object ParentIndex)
 	{object __retObj = null;
 	// A nonzero success HRESULT is kept and thrown after conversion, so callers never see a result
 	// alongside a warning code.
@@ -160,7 +160,7 @@ namespace cdo.JCW
 	}//end of CreateConversationIndex
 
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
-	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)] public static object DeliverNow(cdo.JCW._Session _java_obj)
+	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)] public static object DeliverNow(cdo._Session _java_obj)
 	{object __retObj = null;
 	// DeliverNow takes no arguments, so only the call and the result conversion can fail.
 	Exception trappedException = null;
@@ -196,7 +196,7 @@ namespace cdo.JCW
 
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
 	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)]
-	public static object GetAddressEntry(cdo.JCW._Session _java_obj,object EntryID)
+	public static object GetAddressEntry(cdo._Session _java_obj,object EntryID)
 	{object __retObj = null;
 	// Same deferred-exception rule as the other wrappers.
 	Exception trappedException = null;
@@ -233,7 +233,7 @@ namespace cdo.JCW
 
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
 	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)]
-	public static object GetAddressList(cdo.JCW._Session _java_obj,object ObjectType)
+	public static object GetAddressList(cdo._Session _java_obj,object ObjectType)
 	{object __retObj = null;
 	// Same deferred-exception rule as the other wrappers.
 	Exception trappedException = null;
@@ -269,7 +269,7 @@ namespace cdo.JCW
 	}//end of GetAddressList
 
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
-	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)] public static object GetArticle(cdo.JCW._Session _java_obj,object ArticleID,object FolderID,object StoreID)
+	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)] public static object GetArticle(cdo._Session _java_obj,object ArticleID,object FolderID,object StoreID)
 	{object __retObj = null;
 	// Same deferred-exception rule as the other wrappers.
 	Exception trappedException = null;
@@ -308,7 +308,7 @@ namespace cdo.JCW
 
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
 	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)]
-	public static object GetDefaultFolder(cdo.JCW._Session _java_obj,object ObjectType)
+	public static object GetDefaultFolder(cdo._Session _java_obj,object ObjectType)
 	{object __retObj = null;
 	// Same deferred-exception rule as the other wrappers.
 	Exception trappedException = null;
@@ -345,7 +345,7 @@ namespace cdo.JCW
 
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
 	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)]
-	public static object GetFolder(cdo.JCW._Session _java_obj,object FolderID,object StoreID)
+	public static object GetFolder(cdo._Session _java_obj,object FolderID,object StoreID)
 	{object __retObj = null;
 	// Same deferred-exception rule as the other wrappers.
 	Exception trappedException = null;
@@ -383,7 +383,7 @@ namespace cdo.JCW
 
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
 	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)]
-	public static object GetInfoStore(cdo.JCW._Session _java_obj,object StoreID)
+	public static object GetInfoStore(cdo._Session _java_obj,object StoreID)
 	{object __retObj = null;
 	// Same deferred-exception rule as the other wrappers.
 	Exception trappedException = null;
@@ -418,7 +418,7 @@ namespace cdo.JCW
 
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
 	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)]
-	public static object GetMessage(cdo.JCW._Session _java_obj,object MessageID,object StoreID)
+	public static object GetMessage(cdo._Session _java_obj,object MessageID,object StoreID)
 	{object __retObj = null;
 	// Same deferred-exception rule as the other wrappers.
 	Exception trappedException = null;
@@ -455,7 +455,7 @@ namespace cdo.JCW
 
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
 	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)]
-	public static object GetOption(cdo.JCW._Session _java_obj,object OptType)
+	public static object GetOption(cdo._Session _java_obj,object OptType)
 	{object __retObj = null;
 	// Same deferred-exception rule as the other wrappers.
 	Exception trappedException = null;
@@ -489,7 +489,7 @@ namespace cdo.JCW
 	}//end of GetOption
 
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
-	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)] public static object Logoff(cdo.JCW._Session _java_obj)
+	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)] public static object Logoff(cdo._Session _java_obj)
 	{object __retObj = null;
 	// Same deferred-exception rule as the other wrappers.
 	Exception trappedException = null;
@@ -525,7 +525,7 @@ namespace cdo.JCW
 
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
 	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)]
-	public static object Logon(cdo.JCW._Session _java_obj,object ProfileName,object ProfilePassword,object ShowDialog,object NewSession,object ParentWindow,object NoMail,object ProfileInfo)
+	public static object Logon(cdo._Session _java_obj,object ProfileName,object ProfilePassword,object ShowDialog,object NewSession,object ParentWindow,object NoMail,object ProfileInfo)
 	{object __retObj = null;
 	// Same deferred-exception rule as the other wrappers.
 	Exception trappedException = null;
@@ -572,7 +572,7 @@ namespace cdo.JCW
 
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
 	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)]
-	public static object SetLocaleIDs(cdo.JCW._Session _java_obj,object LocaleID,object CodePageID)
+	public static object SetLocaleIDs(cdo._Session _java_obj,object LocaleID,object CodePageID)
 	{object __retObj = null;
 	// Same deferred-exception rule as the other wrappers.
 	Exception trappedException = null;
@@ -607,7 +607,7 @@ namespace cdo.JCW
 	}//end of SetLocaleIDs
 
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
-	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)] public static object SetOption(cdo.JCW._Session _java_obj,object OptType,object OptValue)
+	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)] public static object SetOption(cdo._Session _java_obj,object OptType,object OptValue)
 	{object __retObj = null;
 	// Same deferred-exception rule as the other wrappers.
 	Exception trappedException = null;
@@ -645,7 +645,7 @@ namespace cdo.JCW
 
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
 	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)]
-	public static object get_AddressLists(cdo.JCW._Session _java_obj)
+	public static object get_AddressLists(cdo._Session _java_obj)
 	{object __retObj = null;
 	// Property getters below follow the same pattern with no arguments: call the getter, convert
 	// the result, and defer any nonzero success code.
@@ -680,7 +680,7 @@ namespace cdo.JCW
 
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
 	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)]
-	public static object get_Application(cdo.JCW._Session _java_obj)
+	public static object get_Application(cdo._Session _java_obj)
 	{object __retObj = null;
 	Exception trappedException = null;
 	try
@@ -717,14 +717,14 @@ namespace cdo.JCW
 	/// </summary>
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
 	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)]
-	public static object get_Class(cdo.JCW._Session _java_obj)
+	public static object get_Class(cdo._Session _java_obj)
 	{throw new System.Runtime.InteropServices.COMException("", -2147467263);}
 
 	/// <summary>
 	/// Same deferred-exception rule as the other getters.
 	/// </summary>
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
-	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)] public static object get_CurrentUser(cdo.JCW._Session _java_obj)
+	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)] public static object get_CurrentUser(cdo._Session _java_obj)
 	{object __retObj = null;
 	Exception trappedException = null;
 	try
@@ -756,7 +756,7 @@ namespace cdo.JCW
 	}//end of get_CurrentUser
 
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
-	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)] public static object get_Inbox(cdo.JCW._Session _java_obj)
+	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)] public static object get_Inbox(cdo._Session _java_obj)
 	{object __retObj = null;
 	Exception trappedException = null;
 	try
@@ -789,7 +789,7 @@ namespace cdo.JCW
 
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
 	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)]
-	public static object get_InfoStores(cdo.JCW._Session _java_obj)
+	public static object get_InfoStores(cdo._Session _java_obj)
 	{object __retObj = null;
 	Exception trappedException = null;
 	try
@@ -824,13 +824,13 @@ namespace cdo.JCW
 	/// This property is not forwarded either. It always throws the same fixed HRESULT.
 	/// </summary>
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
-	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)] public static object get_MAPIOBJECT(cdo.JCW._Session _java_obj)
+	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)] public static object get_MAPIOBJECT(cdo._Session _java_obj)
 	{throw new System.Runtime.InteropServices.COMException("", -2147467263);}
 
 	
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
 	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)]
-	public static object get_Name(cdo.JCW._Session _java_obj)
+	public static object get_Name(cdo._Session _java_obj)
 	{object __retObj = null;
 	Exception trappedException = null;
 	try
@@ -863,7 +863,7 @@ namespace cdo.JCW
 
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
 	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)]
-	public static object get_OperatingSystem(cdo.JCW._Session _java_obj)
+	public static object get_OperatingSystem(cdo._Session _java_obj)
 	{object __retObj = null;
 	Exception trappedException = null;
 	try
@@ -900,7 +900,7 @@ namespace cdo.JCW
 	/// </summary>
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
 	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)]
-	public static object get_OutOfOffice(cdo.JCW._Session _java_obj)
+	public static object get_OutOfOffice(cdo._Session _java_obj)
 	{object __retObj = null;
 	Exception trappedException = null;
 	try
@@ -936,7 +936,7 @@ namespace cdo.JCW
 	/// </summary>
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
 	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)]
-	public static object get_OutOfOfficeText(cdo.JCW._Session _java_obj)
+	public static object get_OutOfOfficeText(cdo._Session _java_obj)
 	{object __retObj = null;
 	Exception trappedException = null;
 	try
@@ -969,7 +969,7 @@ namespace cdo.JCW
 
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
 	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)]
-	public static object get_Outbox(cdo.JCW._Session _java_obj)
+	public static object get_Outbox(cdo._Session _java_obj)
 	{object __retObj = null;
 	Exception trappedException = null;
 	try
@@ -1001,7 +1001,7 @@ namespace cdo.JCW
 	}//end of get_Outbox
 
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
-	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)] public static object get_Parent(cdo.JCW._Session _java_obj)
+	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)] public static object get_Parent(cdo._Session _java_obj)
 	{object __retObj = null;
 	Exception trappedException = null;
 	try
@@ -1033,7 +1033,7 @@ namespace cdo.JCW
 	}//end of get_Parent
 
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
-	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)] public static object get_Session(cdo.JCW._Session _java_obj)
+	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)] public static object get_Session(cdo._Session _java_obj)
 	{object __retObj = null;
 	Exception trappedException = null;
 	try
@@ -1066,7 +1066,7 @@ namespace cdo.JCW
 
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
 	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)]
-	public static object get_Version(cdo.JCW._Session _java_obj)
+	public static object get_Version(cdo._Session _java_obj)
 	{object __retObj = null;
 	Exception trappedException = null;
 	try
@@ -1103,7 +1103,7 @@ namespace cdo.JCW
 	/// </summary>
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
 	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)]
-	public static void set_MAPIOBJECT(cdo.JCW._Session _java_obj,object _p1)
+	public static void set_MAPIOBJECT(cdo._Session _java_obj,object _p1)
 	{throw new System.Runtime.InteropServices.COMException("", -2147467263);}
 
 	
@@ -1113,7 +1113,7 @@ namespace cdo.JCW
 	/// </summary>
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
 	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)]
-	public static void set_OutOfOffice(cdo.JCW._Session _java_obj,object newValue)
+	public static void set_OutOfOffice(cdo._Session _java_obj,object newValue)
 	{Exception trappedException = null;
 	try
 	{
@@ -1147,7 +1147,7 @@ namespace cdo.JCW
 	/// Same setter pattern as set_OutOfOffice.
 	/// </summary>
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
-	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)] public static void set_OutOfOfficeText(cdo.JCW._Session _java_obj,object newValue)
+	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)] public static void set_OutOfOfficeText(cdo._Session _java_obj,object newValue)
 	{Exception trappedException = null;
 	try
 	{
@@ -1180,7 +1180,7 @@ namespace cdo.JCW
 	/// </summary>
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
 	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)]
-	public static void set_Parent(cdo.JCW._Session _java_obj,object newValue)
+	public static void set_Parent(cdo._Session _java_obj,object newValue)
 	{Exception trappedException = null;
 	try
 	{
@@ -1212,7 +1212,7 @@ namespace cdo.JCW
 	/// Same setter pattern as set_Parent.
 	/// </summary>
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] 
-	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)] public static void set_Session(cdo.JCW._Session _java_obj,object newValue)
+	[com.ms.vjsharp.cor.JavaFlags( 0x00008009)] public static void set_Session(cdo._Session _java_obj,object newValue)
 	{Exception trappedException = null;
 	try
 	{

@@ -1,0 +1,212 @@
+// Stand-in for the MAPI COM library: appointments and their recurrence, meeting requests and
+// responses between profiles, and the group header that a host hands in over a set of messages.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace MAPI
+{
+    public class AppointmentClass : MessageClass, AppointmentItem
+    {
+        private RecurrencePatternClass pattern;
+
+        public AppointmentClass(MapiObject parent) : base(parent) { }
+
+        public DateTime Start { get { return Get("StartTime") as DateTime? ?? DateTime.Today.AddHours(12); } }
+
+        public DateTime End { get { return Get("EndTime") as DateTime? ?? Start.AddMinutes(30); } }
+
+        /// <summary>
+        /// Moving the start keeps the duration; the end sets the duration.
+        /// </summary>
+        public object StartTime
+        {
+            get { return Start; }
+            set
+            {
+                TimeSpan duration = End - Start;
+                Set("StartTime", Arg.Date(value));
+                Set("EndTime", Start + duration);
+            }
+        }
+
+        public object EndTime { get { return End; } set { Set("EndTime", Arg.Date(value)); } }
+
+        public object Duration { get { return (int)(End - Start).TotalMinutes; } }
+
+        public object Location { get { return Get("Location"); } set { Set("Location", value); } }
+        public object AllDayEvent { get { return Get("AllDayEvent") ?? false; } set { Set("AllDayEvent", value); } }
+        public object BusyStatus { get { return Get("BusyStatus") ?? Cdo.Busy; } set { Set("BusyStatus", value); } }
+        public object ReminderSet { get { return Get("ReminderSet") ?? false; } set { Set("ReminderSet", value); } }
+        public object ReminderMinutesBeforeStart { get { return Get("ReminderMinutesBeforeStart") ?? 15; } set { Set("ReminderMinutesBeforeStart", value); } }
+        public object MeetingStatus { get { return Get("MeetingStatus") ?? Cdo.NonMeeting; } set { Set("MeetingStatus", value); } }
+        public object ResponseRequested { get { return Get("ResponseRequested") ?? true; } set { Set("ResponseRequested", value); } }
+        public object ReplyTime { get { return Get("ReplyTime"); } set { Set("ReplyTime", value); } }
+        public object MeetingResponseStatus { get { return Get("MeetingResponseStatus") ?? Cdo.ResponseNone; } set { Set("MeetingResponseStatus", value); } }
+
+        /// <summary>
+        /// The organizer's entry: the current user, or the sender of the request it came from.
+        /// </summary>
+        public object Organizer { get { return Get("Organizer") ?? Profile?.User; } }
+
+        /// <summary>
+        /// What ties an appointment to the meeting items sent about it.
+        /// </summary>
+        public string MeetingKey { get { return (string)Get("MeetingID") ?? (string)ID; } }
+
+        public object IsRecurring { get { return pattern != null; } }
+
+        public object GetRecurrencePattern() { return pattern ?? (pattern = new RecurrencePatternClass(this)); }
+
+        public object ClearRecurrencePattern()
+        {
+            pattern = null;
+            return null;
+        }
+
+        /// <summary>
+        /// With recipients the appointment becomes a meeting, and a request goes to each of them;
+        /// the appointment stays in the calendar.
+        /// </summary>
+        public override object Send(object SaveCopy, object ShowDialog, object ParentWindow)
+        {
+            if (RecipientList.Count == 0)
+                throw Cdo.Error(Cdo.E_NO_RECIPIENTS, "The meeting has no recipients");
+            MeetingStatus = Cdo.Meeting;
+            MeetingResponseStatus = Cdo.ResponseOrganized;
+            MeetingClass request = (MeetingClass)Make(Profile.DefaultFolders[Cdo.DefaultFolderOutbox], "IPM.Schedule.Meeting.Request");
+            foreach (KeyValuePair<string, object> p in props)
+                request.Set(p.Key, p.Value);
+            request.Type = "IPM.Schedule.Meeting.Request";
+            request.Set("MeetingType", Cdo.MeetingRequest);
+            request.Set("MeetingID", MeetingKey);
+            request.RecipientList.AddRange(RecipientList.Select(r => r.CopyFor(request)));
+            request.Folder.MessageList.Add(request);
+            return request.Send(SaveCopy, ShowDialog, ParentWindow);
+        }
+
+        public object Respond(object RespondType) { return MeetingClass.Respond(this, Arg.Int(RespondType, Cdo.ResponseNone), Organizer as AddressEntryClass); }
+    }
+
+    public class MeetingClass : MessageClass, MeetingItem
+    {
+        public MeetingClass(MapiObject parent) : base(parent) { }
+
+        public object MeetingType { get { return Get("MeetingType") ?? Cdo.MeetingRequest; } }
+
+        /// <summary>
+        /// The appointment in this profile's calendar that the item is about; a request makes it
+        /// there the first time.
+        /// </summary>
+        public object GetAssociatedAppointment()
+        {
+            string key = (string)Get("MeetingID");
+            FolderClass calendar = Profile?.DefaultFolders[Cdo.DefaultFolderCalendar];
+            AppointmentClass appointment = calendar?.MessageList.OfType<AppointmentClass>().FirstOrDefault(a => key != null && a.MeetingKey == key);
+            if (appointment != null || key == null || calendar == null || (int)MeetingType != Cdo.MeetingRequest)
+                return appointment ?? throw Cdo.Error(Cdo.E_NOT_FOUND, "The item has no appointment");
+            appointment = (AppointmentClass)Make(calendar, "IPM.Appointment");
+            foreach (KeyValuePair<string, object> p in props.Where(p => p.Key != "MeetingType"))
+                appointment.Set(p.Key, p.Value);
+            appointment.Type = "IPM.Appointment";
+            appointment.Set("Organizer", Sender);
+            appointment.MeetingStatus = Cdo.MeetingReceived;
+            appointment.MeetingResponseStatus = Cdo.ResponseNotResponded;
+            appointment.RecipientList.AddRange(RecipientList.Select(r => r.CopyFor(appointment)));
+            calendar.MessageList.Add(appointment);
+            return appointment;
+        }
+
+        public object Respond(object RespondType)
+        {
+            if ((int)MeetingType != Cdo.MeetingRequest)
+                throw Cdo.Error(Cdo.E_NO_SUPPORT, "Only a meeting request can be answered");
+            return Respond((AppointmentClass)GetAssociatedAppointment(), Arg.Int(RespondType, Cdo.ResponseNone), Sender as AddressEntryClass);
+        }
+
+        /// <summary>
+        /// Records the response on the appointment and gives back a response to the organizer,
+        /// ready to send.
+        /// </summary>
+        public static MeetingClass Respond(AppointmentClass appointment, int response, AddressEntryClass organizer)
+        {
+            if (organizer == null || (int)appointment.MeetingStatus == Cdo.NonMeeting)
+                throw Cdo.Error(Cdo.E_NO_SUPPORT, "The appointment is no meeting");
+            appointment.MeetingResponseStatus = response;
+            MeetingClass answer = (MeetingClass)appointment.Answer(ResponseNames[response] + ": ", "IPM.Schedule.Meeting.Resp");
+            answer.Set("MeetingType", Cdo.MeetingResponse);
+            answer.Set("MeetingID", appointment.MeetingKey);
+            answer.Set("Response", response);
+            answer.RecipientList.Add(new RecipientClass(answer, organizer));
+            return answer;
+        }
+
+        private static readonly string[] ResponseNames = { "Response", "Organized", "Tentative", "Accepted", "Declined", "Not responded" };
+
+        /// <summary>
+        /// A response that reaches the organizer records its answer on the recipient of the
+        /// organizer's appointment.
+        /// </summary>
+        public void Delivered(Profile to)
+        {
+            if ((int)MeetingType != Cdo.MeetingResponse)
+                return;
+            AppointmentClass appointment = to.DefaultFolders[Cdo.DefaultFolderCalendar].MessageList.OfType<AppointmentClass>()
+                .FirstOrDefault(a => a.MeetingKey == (string)Get("MeetingID"));
+            string from = (string)((AddressEntryClass)Sender).Address;
+            foreach (RecipientClass r in appointment?.RecipientList.Where(r => Arg.SameText((string)r.Address, from)) ?? Enumerable.Empty<RecipientClass>())
+                r.MeetingResponseStatus = Get("Response");
+        }
+    }
+
+    public class RecurrencePatternClass : MapiObject, RecurrencePattern
+    {
+        public RecurrencePatternClass(AppointmentClass appointment) : base(appointment)
+        {
+            RecurrenceType = 1;
+            Interval = 1;
+            NoEndDate = true;
+            PatternStartDate = appointment.Start.Date;
+            StartTime = appointment.Start;
+            EndTime = appointment.End;
+        }
+
+        public object RecurrenceType { get; set; }
+        public object Interval { get; set; }
+        public object DayOfWeekMask { get; set; }
+        public object DayOfMonth { get; set; }
+        public object MonthOfYear { get; set; }
+        public object Instance { get; set; }
+        public object Occurrences { get; set; }
+        public object PatternStartDate { get; set; }
+        public object PatternEndDate { get; set; }
+        public object NoEndDate { get; set; }
+        public object StartTime { get; set; }
+        public object EndTime { get; set; }
+
+        public object Duration { get { return (int)(Arg.Date(EndTime) - Arg.Date(StartTime)).TotalMinutes; } }
+    }
+
+    /// <summary>
+    /// A group of messages under a name and level, as a host that groups messages hands it in.
+    /// </summary>
+    public class GroupHeaderClass : MapiObject, GroupHeader
+    {
+        private readonly List<MessageClass> messages;
+
+        public GroupHeaderClass(MapiObject parent, string name, int level, IEnumerable<MessageClass> messages) : base(parent)
+        {
+            Name = name;
+            Level = level;
+            this.messages = messages.ToList();
+        }
+
+        public object Name { get; }
+
+        public object Level { get; }
+
+        public object Count { get { return messages.Count; } }
+
+        public object Unread { get { return messages.Count(m => true.Equals(m.Unread)); } }
+    }
+}
