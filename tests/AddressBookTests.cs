@@ -1,0 +1,186 @@
+using System.Collections.Generic;
+using System.Linq;
+using cdo;
+using cdo.JCW;
+using com.ms.com;
+using Xunit;
+using static Mail;
+
+/// <summary>
+/// Jobs J7 to J9: recipients, the address book and sending, through the views.
+/// </summary>
+public class AddressBookTests
+{
+    private const string Entries =
+        "{ \"Name\": \"Alex Smith\", \"Address\": \"alex@example.com\" }, { \"Name\": \"Alex Wu\", \"Address\": \"wu@example.com\" },"
+        + "{ \"Name\": \"Robin Lee\", \"Address\": \"robin@example.com\", \"Manager\": \"alex@example.com\" },"
+        + "{ \"Name\": \"Team\", \"Address\": \"team@example.com\", \"Members\": [ \"alex@example.com\", \"robin@example.com\" ] }";
+
+    private static Message Draft(Session session, string subject)
+    {
+        Messages outbox = __Messages_Helper.AttemptQI(__Folder_Helper.AttemptQI(session.getOutbox().toObject()).getMessages().toObject());
+        return __Message_Helper.AttemptQI(outbox.Add(V(subject), V("Text of " + subject), Missing, Missing).toObject());
+    }
+
+    private static Recipients RecipientsOf(Message message) { return __Recipients_Helper.AttemptQI(message.getRecipients().toObject()); }
+
+    private static List<string> Subjects(Variant folder)
+    {
+        Messages messages = __Messages_Helper.AttemptQI(__Folder_Helper.AttemptQI(folder.toObject()).getMessages().toObject());
+        List<string> subjects = new List<string>();
+        for (Variant item = messages.GetFirst(Missing); !item.isNull(); item = messages.GetNext())
+            subjects.Add(__Message_Helper.AttemptQI(item.toObject()).getSubject().getString());
+        return subjects;
+    }
+
+    private static List<string> Names(AddressEntries entries)
+    {
+        List<string> names = new List<string>();
+        for (Variant item = entries.GetFirst(); !item.isNull(); item = entries.GetNext())
+            names.Add(__AddressEntry_Helper.AttemptQI(item.toObject()).getName().getString());
+        return names;
+    }
+
+    [Fact]
+    public void RecipientsResolveAgainstTheAddressBookAndLeaveTheRestUnresolved()
+    {
+        Session session = Pat(addressBook: Entries);
+        Message message = Draft(session, "Plan");
+        Recipients recipients = RecipientsOf(message);
+        AddressEntries global = __AddressEntries_Helper.AttemptQI(__AddressList_Helper.AttemptQI(
+            session.GetAddressList(V(CdoAddressListTypes.CdoAddressListGAL)).toObject()).getAddressEntries().toObject());
+
+        recipients.Add(V("Robin"), Missing, V(CdoRecipientType.CdoTo), Missing);
+        recipients.AddMultiple(V("Alex; nobody; sam@example.org"), V(CdoRecipientType.CdoCc));
+        recipients.Add(Missing, Missing, V(CdoRecipientType.CdoBcc), __AddressEntry_Helper.AttemptQI(global.getItem(V(4)).toObject()).getID());
+        Recipients back = __Recipients_Helper.AttemptQI(session.AddressBook(message.getRecipients(), V("Pick"), Missing, V(true),
+            Missing, Missing, Missing, Missing, Missing).toObject());
+
+        Assert.Equal(5, back.getCount().getInt());
+        Assert.False(back.getResolved().getBoolean());
+        Recipient robin = __Recipient_Helper.AttemptQI(recipients.getItem(V(1)).toObject());
+        Assert.Equal("robin@example.com", robin.getAddress().getString());
+        Assert.Equal("Robin Lee", __AddressEntry_Helper.AttemptQI(robin.getAddressEntry().toObject()).getName().getString());
+        Assert.Equal("sam@example.org", __Recipient_Helper.AttemptQI(recipients.getItem(V(4)).toObject()).getAddress().getString());
+        Assert.Equal(CdoDisplayType.CdoDistList, __Recipient_Helper.AttemptQI(recipients.getItem(V(5)).toObject()).getDisplayType().getInt());
+        Recipient alex = __Recipient_Helper.AttemptQI(recipients.GetFirstUnresolved().toObject());
+        Assert.Equal(new object[] { "Alex Smith", "Alex Wu" }, (object[])alex.getAmbiguousNames().toObject());
+        Recipient nobody = __Recipient_Helper.AttemptQI(recipients.GetNextUnresolved().toObject());
+        Assert.Equal("nobody", nobody.getName().getString());
+        Assert.True(recipients.GetNextUnresolved().isNull());
+        Assert.Equal(CdoErrorType.CdoE_AMBIGUOUS_RECIP, HResult(() => alex.Resolve(V(false))));
+        Assert.Equal(CdoErrorType.CdoE_NOT_FOUND, HResult(() => nobody.Resolve(V(false))));
+
+        alex.Delete();
+        nobody.Delete();
+
+        Assert.True(recipients.getResolved().getBoolean());
+        Assert.Equal(3, recipients.getCount().getInt());
+    }
+
+    [Fact]
+    public void TheAddressBookIsBrowsedFilteredSortedAndTheWritableListChanged()
+    {
+        Session session = Pat(addressBook: Entries);
+        AddressLists lists = __AddressLists_Helper.AttemptQI(session.getAddressLists().toObject());
+        AddressList global = __AddressList_Helper.AttemptQI(lists.getItem(V(1)).toObject());
+        AddressEntries entries = __AddressEntries_Helper.AttemptQI(global.getAddressEntries().toObject());
+
+        entries.Sort(V(CdoSortOrder.CdoDescending), Missing);
+        Assert.Equal(new[] { "Team", "Robin Lee", "Alex Wu", "Alex Smith" }, Names(entries));
+        AddressEntry team = __AddressEntry_Helper.AttemptQI(entries.GetFirst().toObject());
+        Assert.Equal(new[] { "Alex Smith", "Robin Lee" }, Names(__AddressEntries_Helper.AttemptQI(team.getMembers().toObject())));
+        AddressEntry robin = __AddressEntry_Helper.AttemptQI(entries.GetNext().toObject());
+        Assert.Equal("Alex Smith", __AddressEntry_Helper.AttemptQI(robin.getManager().toObject()).getName().getString());
+        AddressEntryFilter filter = __AddressEntryFilter_Helper.AttemptQI(entries.getFilter().toObject());
+        filter.setName(V("alex"));
+        Assert.Equal(new[] { "Alex Wu", "Alex Smith" }, Names(entries));
+        filter.setAddress(V("wu@"));
+        filter.setNot(V(true));
+        Assert.Equal(new[] { "Team", "Robin Lee", "Alex Smith" }, Names(entries));
+        Assert.True(global.getIsReadOnly().getBoolean());
+        Assert.Equal(CdoErrorType.CdoE_NO_ACCESS, HResult(() => entries.Add(V("SMTP"), V("Kim"), V("kim@example.com"))));
+
+        AddressEntries personal = __AddressEntries_Helper.AttemptQI(__AddressList_Helper.AttemptQI(
+            session.GetAddressList(V(CdoAddressListTypes.CdoAddressListPAB)).toObject()).getAddressEntries().toObject());
+        AddressEntry kim = __AddressEntry_Helper.AttemptQI(personal.Add(V("SMTP"), V("Kim"), V("kim@example.com")).toObject());
+        kim.setName(V("Kim Park"));
+        kim.Update(Missing, Missing);
+        Assert.Equal("Kim Park", __AddressEntry_Helper.AttemptQI(session.GetAddressEntry(kim.getID()).toObject()).getName().getString());
+        kim.Delete();
+        Assert.Equal(0, personal.getCount().getInt());
+    }
+
+    [Fact]
+    public void FreeBusyShowsTheBusiestAppointmentOfEachSlot()
+    {
+        Session session = Pat();
+        Messages calendar = __Messages_Helper.AttemptQI(__Folder_Helper.AttemptQI(
+            session.GetDefaultFolder(V(CdoDefaultFolderTypes.CdoDefaultFolderCalendar)).toObject()).getMessages().toObject());
+        AppointmentItem meeting = __AppointmentItem_Helper.AttemptQI(calendar.Add(V("Review"), Missing, Missing, Missing).toObject());
+        meeting.setStartTime(V(new System.DateTime(2026, 12, 1, 10, 0, 0)));
+        meeting.setEndTime(V(new System.DateTime(2026, 12, 1, 11, 30, 0)));
+        AppointmentItem maybe = __AppointmentItem_Helper.AttemptQI(calendar.Add(V("Coffee"), Missing, Missing, Missing).toObject());
+        maybe.setStartTime(V(new System.DateTime(2026, 12, 1, 11, 0, 0)));
+        maybe.setEndTime(V(new System.DateTime(2026, 12, 1, 13, 0, 0)));
+        maybe.setBusyStatus(V(CdoBusyStatus.CdoTentative));
+        AddressEntry me = __AddressEntry_Helper.AttemptQI(session.getCurrentUser().toObject());
+
+        Variant slots = me.GetFreeBusy(V(new System.DateTime(2026, 12, 1, 9, 0, 0)), V(new System.DateTime(2026, 12, 1, 14, 0, 0)), V(60));
+
+        Assert.Equal("02210", slots.getString());
+    }
+
+    [Fact]
+    public void SentMailReachesEachRecipientsInboxAndTheSendersSentItems()
+    {
+        Profiles("default", Profile("Pat Doe", "pat@example.com", Entries), "robin", Profile("Robin Lee", "robin@example.com"));
+        Session pat = Logon("");
+        Session robin = Logon("robin");
+        Message message = Draft(pat, "Plan");
+        RecipientsOf(message).Add(V("Robin"), Missing, V(CdoRecipientType.CdoTo), Missing);
+
+        message.Send(Missing, V(false), Missing);
+        pat.DeliverNow();
+
+        Assert.Empty(Subjects(pat.getOutbox()));
+        Assert.Equal(new[] { "Plan" }, Subjects(pat.GetDefaultFolder(V(CdoDefaultFolderTypes.CdoDefaultFolderSentItems))));
+        Assert.Equal(new[] { "Plan" }, Subjects(robin.getInbox()));
+        Message received = __Message_Helper.AttemptQI(__Messages_Helper.AttemptQI(
+            __Folder_Helper.AttemptQI(robin.getInbox().toObject()).getMessages().toObject()).GetFirst(Missing).toObject());
+        Assert.True(received.getUnread().getBoolean());
+        Assert.Equal("Pat Doe", __AddressEntry_Helper.AttemptQI(received.getSender().toObject()).getName().getString());
+        Assert.Equal(CdoErrorType.CdoE_NO_RECIPIENTS, HResult(() => Draft(pat, "Empty").Send(Missing, V(false), Missing)));
+    }
+
+    [Fact]
+    public void RepliesAndForwardsAnswerTheOriginal()
+    {
+        Session session = Pat(
+            "{ \"Subject\": \"Plan\", \"ConversationIndex\": \"01AB\", \"Sender\": { \"Name\": \"Alex Smith\", \"Address\": \"alex@example.com\" },"
+            + " \"Recipients\": [ { \"Name\": \"Pat Doe\", \"Address\": \"pat@example.com\" }, { \"Name\": \"Robin Lee\", \"Address\": \"robin@example.com\" } ],"
+            + " \"Attachments\": [ { \"Name\": \"plan.txt\", \"Content\": \"steps\" } ] }", Entries);
+        Message original = __Message_Helper.AttemptQI(__Messages_Helper.AttemptQI(
+            __Folder_Helper.AttemptQI(session.getInbox().toObject()).getMessages().toObject()).GetFirst(Missing).toObject());
+
+        Message reply = __Message_Helper.AttemptQI(original.Reply().toObject());
+        Message replyAll = __Message_Helper.AttemptQI(original.ReplyAll().toObject());
+        Message forward = __Message_Helper.AttemptQI(original.Forward().toObject());
+
+        Assert.Equal("RE: Plan", reply.getSubject().getString());
+        Assert.Equal("Plan", reply.getConversationTopic().getString());
+        Assert.StartsWith("01AB", reply.getConversationIndex().getString());
+        Assert.Equal(new[] { "alex@example.com" }, Addresses(reply));
+        Assert.Equal(new[] { "alex@example.com", "robin@example.com" }, Addresses(replyAll));
+        Assert.Equal("FW: Plan", forward.getSubject().getString());
+        Assert.Empty(Addresses(forward));
+        Assert.Equal(1, __Attachments_Helper.AttemptQI(forward.getAttachments().toObject()).getCount().getInt());
+    }
+
+    private static List<string> Addresses(Message message)
+    {
+        Recipients recipients = RecipientsOf(message);
+        return Enumerable.Range(1, recipients.getCount().getInt())
+            .Select(i => __Recipient_Helper.AttemptQI(recipients.getItem(V(i)).toObject()).getAddress().getString()).ToList();
+    }
+}
