@@ -72,13 +72,14 @@ namespace MAPI
         {
             if (RecipientList.Count == 0)
                 throw Cdo.Error(Cdo.E_NO_RECIPIENTS, "The meeting has no recipients");
+            foreach (RecipientClass r in RecipientList)
+                r.Resolve(ShowDialog);
             MeetingStatus = Cdo.Meeting;
             MeetingResponseStatus = Cdo.ResponseOrganized;
             MeetingClass request = (MeetingClass)Make(Profile.DefaultFolders[Cdo.DefaultFolderOutbox], "IPM.Schedule.Meeting.Request");
             foreach (KeyValuePair<string, object> p in props)
                 request.Set(p.Key, p.Value);
             request.Type = "IPM.Schedule.Meeting.Request";
-            request.Set("MeetingType", Cdo.MeetingRequest);
             request.Set("MeetingID", MeetingKey);
             request.RecipientList.AddRange(RecipientList.Select(r => r.CopyFor(request)));
             request.Folder.MessageList.Add(request);
@@ -92,7 +93,13 @@ namespace MAPI
     {
         public MeetingClass(MapiObject parent) : base(parent) { }
 
-        public object MeetingType { get { return Get("MeetingType") ?? Cdo.MeetingRequest; } }
+        /// <summary>
+        /// A response when its message class says so, else a request.
+        /// </summary>
+        public object MeetingType
+        {
+            get { return Convert.ToString(Type).StartsWith("IPM.Schedule.Meeting.Resp", StringComparison.OrdinalIgnoreCase) ? Cdo.MeetingResponse : Cdo.MeetingRequest; }
+        }
 
         /// <summary>
         /// The appointment in this profile's calendar that the item is about; a request makes it
@@ -106,7 +113,7 @@ namespace MAPI
             if (appointment != null || key == null || calendar == null || (int)MeetingType != Cdo.MeetingRequest)
                 return appointment ?? throw Cdo.Error(Cdo.E_NOT_FOUND, "The item has no appointment");
             appointment = (AppointmentClass)Make(calendar, "IPM.Appointment");
-            foreach (KeyValuePair<string, object> p in props.Where(p => p.Key != "MeetingType"))
+            foreach (KeyValuePair<string, object> p in props)
                 appointment.Set(p.Key, p.Value);
             appointment.Type = "IPM.Appointment";
             appointment.Set("Organizer", Sender);
@@ -134,7 +141,6 @@ namespace MAPI
                 throw Cdo.Error(Cdo.E_NO_SUPPORT, "The appointment is no meeting");
             appointment.MeetingResponseStatus = response;
             MeetingClass answer = (MeetingClass)appointment.Answer(ResponseNames[response] + ": ", "IPM.Schedule.Meeting.Resp");
-            answer.Set("MeetingType", Cdo.MeetingResponse);
             answer.Set("MeetingID", appointment.MeetingKey);
             answer.Set("Response", response);
             answer.RecipientList.Add(new RecipientClass(answer, organizer));
