@@ -45,8 +45,6 @@ namespace com.ms.com
                 : VariantDispatch;
         }
 
-        public short getvt() { return vt; }
-
         /// <summary>
         /// Makes this Variant a missing optional argument.
         /// </summary>
@@ -56,24 +54,16 @@ namespace com.ms.com
 
         public bool isNull() { return vt == VariantEmpty || vt == VariantNull; }
 
-        public void putNull() { vt = VariantNull; value = null; }
-
         /// <summary>
         /// The value as it is held: a COM object comes back as its class wrapper.
         /// </summary>
         public object toObject() { return value; }
 
-        public object getDispatch() { return vt == VariantDispatch ? value : throw new InvalidCastException("not an object"); }
-
         public string getString() { return Convert.ToString(value); }
 
         public int getInt() { return Convert.ToInt32(value); }
 
-        public short getShort() { return Convert.ToInt16(value); }
-
         public bool getBoolean() { return Convert.ToBoolean(value); }
-
-        public double getDouble() { return Convert.ToDouble(value); }
 
         public DateTime getDate() { return Convert.ToDateTime(value); }
 
