@@ -291,7 +291,7 @@ namespace MAPI
 
         public RecipientClass CopyFor(MessageClass message)
         {
-            return new RecipientClass(message, (string)Name, (string)Address, (int)Type) { entry = entry, MeetingResponseStatus = MeetingResponseStatus };
+            return new RecipientClass(message, (string)Name, (string)Address, Arg.Int(Type, Cdo.To)) { entry = entry, MeetingResponseStatus = MeetingResponseStatus };
         }
 
         /// <summary>

@@ -137,7 +137,7 @@ namespace MAPI
         /// </summary>
         public static MeetingClass Respond(AppointmentClass appointment, int response, AddressEntryClass organizer)
         {
-            if (organizer == null || (int)appointment.MeetingStatus == Cdo.NonMeeting)
+            if (organizer == null || Arg.Int(appointment.MeetingStatus, Cdo.NonMeeting) == Cdo.NonMeeting)
                 throw Cdo.Error(Cdo.E_NO_SUPPORT, "The appointment is no meeting");
             appointment.MeetingResponseStatus = response;
             MeetingClass answer = (MeetingClass)appointment.Answer(ResponseNames[response] + ": ", "IPM.Schedule.Meeting.Resp");

@@ -366,7 +366,7 @@ namespace MAPI
 
         public AttachmentClass CopyFor(MessageClass message)
         {
-            return new AttachmentClass(message, (string)Name, (int)Type) { Position = Position, Source = Source, Content = Content };
+            return new AttachmentClass(message, (string)Name, Arg.Int(Type, Cdo.FileData)) { Position = Position, Source = Source, Content = Content };
         }
 
         public object ReadFromFile(object FileName)

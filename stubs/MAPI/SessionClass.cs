@@ -9,6 +9,7 @@ namespace MAPI
     public class SessionClass : _Session
     {
         private Profile profile;
+        private object session;
         private readonly Dictionary<string, object> options = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         private int localeID;
         private int codePageID;
@@ -17,7 +18,7 @@ namespace MAPI
 
         public object Parent { get; set; }
 
-        public object Session { get { return this; } set { } }
+        public object Session { get { return session ?? this; } set { session = value; } }
 
         private Profile LoggedOn
         {
