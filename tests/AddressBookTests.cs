@@ -162,6 +162,7 @@ public class AddressBookTests
             + " \"Attachments\": [ { \"Name\": \"plan.txt\", \"Content\": \"steps\" } ] }", Entries);
         Message original = __Message_Helper.AttemptQI(__Messages_Helper.AttemptQI(
             __Folder_Helper.AttemptQI(session.getInbox().toObject()).getMessages().toObject()).GetFirst(Missing).toObject());
+        __Recipient_Helper.AttemptQI(RecipientsOf(original).getItem(V(2)).toObject()).setType(V(CdoRecipientType.CdoCc));
 
         Message reply = __Message_Helper.AttemptQI(original.Reply().toObject());
         Message replyAll = __Message_Helper.AttemptQI(original.ReplyAll().toObject());
