@@ -163,8 +163,7 @@ namespace MAPI
                 tests.Add(Convert.ToString(entry.Name).IndexOf(Convert.ToString(Name), StringComparison.OrdinalIgnoreCase) >= 0);
             if (Address != null)
                 tests.Add(Convert.ToString(entry.Address).IndexOf(Convert.ToString(Address), StringComparison.OrdinalIgnoreCase) >= 0);
-            bool match = tests.Count == 0 || (Arg.Bool(Or, false) ? tests.Any(t => t) : tests.All(t => t));
-            return match != Arg.Bool(Not, false);
+            return Outcome(tests, Or, Not);
         }
     }
 

@@ -133,6 +133,16 @@ namespace MAPI
         public void Set(string name, object value) { props[name] = value; }
 
         /// <summary>
+        /// How a filter combines its criteria: all must hold (any one, with Or), none set matches
+        /// everything, and Not reverses the outcome.
+        /// </summary>
+        protected static bool Outcome(List<bool> tests, object or, object not)
+        {
+            bool match = tests.Count == 0 || (Arg.Bool(or, false) ? tests.Any(t => t) : tests.All(t => t));
+            return match != Arg.Bool(not, false);
+        }
+
+        /// <summary>
         /// The property that a property tag names, if this object keeps it.
         /// </summary>
         public PropertyInfo PropertyOfTag(int tag)

@@ -70,19 +70,11 @@ namespace MAPI
         /// </summary>
         public override object Send(object SaveCopy, object ShowDialog, object ParentWindow)
         {
-            if (RecipientList.Count == 0)
-                throw Cdo.Error(Cdo.E_NO_RECIPIENTS, "The meeting has no recipients");
-            foreach (RecipientClass r in RecipientList)
-                r.Resolve(ShowDialog);
+            ResolveRecipients(ShowDialog);
             MeetingStatus = Cdo.Meeting;
             MeetingResponseStatus = Cdo.ResponseOrganized;
-            MeetingClass request = (MeetingClass)Make(Profile.DefaultFolders[Cdo.DefaultFolderOutbox], "IPM.Schedule.Meeting.Request");
-            foreach (KeyValuePair<string, object> p in props)
-                request.Set(p.Key, p.Value);
-            request.Type = "IPM.Schedule.Meeting.Request";
+            MessageClass request = CopyInto(Profile.DefaultFolders[Cdo.DefaultFolderOutbox], "IPM.Schedule.Meeting.Request");
             request.Set("MeetingID", MeetingKey);
-            request.RecipientList.AddRange(RecipientList.Select(r => r.CopyFor(request)));
-            request.Folder.MessageList.Add(request);
             return request.Send(SaveCopy, ShowDialog, ParentWindow);
         }
 
@@ -112,15 +104,10 @@ namespace MAPI
             AppointmentClass appointment = calendar?.MessageList.OfType<AppointmentClass>().FirstOrDefault(a => key != null && a.MeetingKey == key);
             if (appointment != null || key == null || calendar == null || (int)MeetingType != Cdo.MeetingRequest)
                 return appointment ?? throw Cdo.Error(Cdo.E_NOT_FOUND, "The item has no appointment");
-            appointment = (AppointmentClass)Make(calendar, "IPM.Appointment");
-            foreach (KeyValuePair<string, object> p in props)
-                appointment.Set(p.Key, p.Value);
-            appointment.Type = "IPM.Appointment";
+            appointment = (AppointmentClass)CopyInto(calendar, "IPM.Appointment");
             appointment.Set("Organizer", Sender);
             appointment.MeetingStatus = Cdo.MeetingReceived;
             appointment.MeetingResponseStatus = Cdo.ResponseNotResponded;
-            appointment.RecipientList.AddRange(RecipientList.Select(r => r.CopyFor(appointment)));
-            calendar.MessageList.Add(appointment);
             return appointment;
         }
 

@@ -136,13 +136,15 @@ namespace MAPI
         }
 
         /// <summary>
-        /// A copy of this message, its recipients, attachments and fields, in a folder.
+        /// A copy of this message, its recipients, attachments and fields, in a folder; of another
+        /// message class when one is given.
         /// </summary>
-        public MessageClass CopyInto(FolderClass folder)
+        public MessageClass CopyInto(FolderClass folder, string type = null)
         {
-            MessageClass copy = Make(folder, (string)Type);
+            MessageClass copy = Make(folder, type ?? (string)Type);
             foreach (KeyValuePair<string, object> p in props)
                 copy.props[p.Key] = p.Value;
+            copy.Type = type ?? Type;
             copy.RecipientList.AddRange(RecipientList.Select(r => r.CopyFor(copy)));
             copy.AttachmentList.AddRange(AttachmentList.Select(a => a.CopyFor(copy)));
             foreach (FieldClass f in FieldList.List)
@@ -159,11 +161,11 @@ namespace MAPI
             Parent = folder;
         }
 
-        public object CopyTo(object FolderID, object StoreID) { return CopyInto(Profile.FindFolder(FolderID)); }
+        public object CopyTo(object FolderID, object StoreID) { return CopyInto(Profile.FindFolder(FolderID, StoreID)); }
 
         public object MoveTo(object FolderID, object StoreID)
         {
-            MoveInto(Profile.FindFolder(FolderID));
+            MoveInto(Profile.FindFolder(FolderID, StoreID));
             return this;
         }
 
@@ -197,16 +199,24 @@ namespace MAPI
         /// </summary>
         public virtual object Send(object SaveCopy, object ShowDialog, object ParentWindow)
         {
-            if (RecipientList.Count == 0)
-                throw Cdo.Error(Cdo.E_NO_RECIPIENTS, "The message has no recipients");
-            foreach (RecipientClass r in RecipientList)
-                r.Resolve(ShowDialog);
+            ResolveRecipients(ShowDialog);
             this.SaveCopy = Arg.Bool(SaveCopy, true);
             Sender = Profile.User;
             TimeSent = DateTime.Now;
             Submitted = true;
             MoveInto(Profile.DefaultFolders[Cdo.DefaultFolderOutbox]);
             return null;
+        }
+
+        /// <summary>
+        /// Resolves every recipient; with none, sending fails with CdoE_NO_RECIPIENTS.
+        /// </summary>
+        protected void ResolveRecipients(object ShowDialog)
+        {
+            if (RecipientList.Count == 0)
+                throw Cdo.Error(Cdo.E_NO_RECIPIENTS, "There are no recipients");
+            foreach (RecipientClass r in RecipientList)
+                r.Resolve(ShowDialog);
         }
 
         /// <summary>
@@ -312,8 +322,7 @@ namespace MAPI
                         tests.Add(Convert.ToString(m.GetType().GetProperty(p.Key).GetValue(m)) == Convert.ToString(p.Value));
                         break;
                 }
-            bool match = tests.Count == 0 || (Arg.Bool(Or, false) ? tests.Any(t => t) : tests.All(t => t));
-            return match != Arg.Bool(Not, false);
+            return Outcome(tests, Or, Not);
         }
     }
 

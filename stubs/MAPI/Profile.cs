@@ -102,7 +102,7 @@ namespace MAPI
             if (sender.ValueKind == JsonValueKind.Object)
                 m.Sender = new AddressEntryClass(m, null, Text(sender, "Name"), Text(sender, "Address"));
             foreach (JsonElement r in Items(message, "Recipients"))
-                m.RecipientList.Add(new RecipientClass(m, Text(r, "Name"), Text(r, "Address"), Member(r, "Type").ValueKind == JsonValueKind.Number ? Member(r, "Type").GetInt32() : Cdo.To));
+                m.RecipientList.Add(new RecipientClass(m, Text(r, "Name"), Text(r, "Address"), Number(r, "Type", Cdo.To)));
             foreach (JsonElement a in Items(message, "Attachments"))
             {
                 AttachmentClass attachment = new AttachmentClass(m, Text(a, "Name"), Cdo.FileData);
@@ -110,7 +110,7 @@ namespace MAPI
                 m.AttachmentList.Add(attachment);
             }
             foreach (JsonElement field in Items(message, "Fields"))
-                m.FieldList.Add(Text(field, "Name"), Member(field, "Type").ValueKind == JsonValueKind.Number ? Member(field, "Type").GetInt32() : Cdo.String, Value(field.GetProperty("Value"), "Value"));
+                m.FieldList.Add(Text(field, "Name"), Number(field, "Type", Cdo.String), Value(Member(field, "Value"), "Value"));
             return m;
         }
 
@@ -151,6 +151,12 @@ namespace MAPI
             return value.ValueKind == JsonValueKind.String ? value.GetString() : null;
         }
 
+        private static int Number(JsonElement element, string name, int missing)
+        {
+            JsonElement value = Member(element, name);
+            return value.ValueKind == JsonValueKind.Number ? value.GetInt32() : missing;
+        }
+
         private static IEnumerable<JsonElement> Items(JsonElement element, string name)
         {
             JsonElement value = Member(element, name);
@@ -164,16 +170,26 @@ namespace MAPI
             return Stores.SelectMany(s => s.Root.Tree());
         }
 
-        public FolderClass FindFolder(object folderID)
+        /// <summary>
+        /// The folder of that ID, in the store of that ID when one is given.
+        /// </summary>
+        public FolderClass FindFolder(object folderID, object storeID)
         {
-            return AllFolders().FirstOrDefault(f => Arg.SameText((string)f.ID, Arg.Str(folderID)))
+            FolderClass folder = AllFolders().FirstOrDefault(f => Arg.SameText((string)f.ID, Arg.Str(folderID)))
                 ?? throw Cdo.Error(Cdo.E_NOT_FOUND, "No folder with ID " + folderID);
+            return InStore(folder.Store, storeID) ? folder : throw Cdo.Error(Cdo.E_NOT_FOUND, "The folder is not in store " + storeID);
         }
 
-        public MessageClass FindMessage(object messageID)
+        public MessageClass FindMessage(object messageID, object storeID)
         {
-            return AllFolders().SelectMany(f => f.MessageList.Concat(f.HiddenList)).FirstOrDefault(m => Arg.SameText((string)m.ID, Arg.Str(messageID)))
+            MessageClass message = AllFolders().SelectMany(f => f.MessageList.Concat(f.HiddenList)).FirstOrDefault(m => Arg.SameText((string)m.ID, Arg.Str(messageID)))
                 ?? throw Cdo.Error(Cdo.E_NOT_FOUND, "No message with ID " + messageID);
+            return InStore(message.Folder.Store, storeID) ? message : throw Cdo.Error(Cdo.E_NOT_FOUND, "The message is not in store " + storeID);
+        }
+
+        private static bool InStore(InfoStoreClass store, object storeID)
+        {
+            return Arg.Missing(storeID) || Arg.SameText((string)store.ID, Arg.Str(storeID));
         }
 
         public IEnumerable<AddressEntryClass> Entries()

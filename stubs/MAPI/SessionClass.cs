@@ -20,14 +20,33 @@ namespace MAPI
 
         public object Session { get { return session ?? this; } set { session = value; } }
 
+        /// <summary>
+        /// The profile logged on to; before Logon and after Logoff, CdoE_NOT_INITIALIZED.
+        /// </summary>
         private Profile LoggedOn
         {
             get { return profile ?? throw Cdo.Error(Cdo.E_NOT_INITIALIZED, "The session is not logged on"); }
         }
 
-        public object Version { get { return LoggedOn != null ? "1.21" : null; } }
+        private void RequireLogon() { _ = LoggedOn; }
 
-        public object OperatingSystem { get { return LoggedOn != null ? Environment.OSVersion.VersionString : null; } }
+        public object Version
+        {
+            get
+            {
+                RequireLogon();
+                return "1.21";
+            }
+        }
+
+        public object OperatingSystem
+        {
+            get
+            {
+                RequireLogon();
+                return Environment.OSVersion.VersionString;
+            }
+        }
 
         public object Name { get { return LoggedOn.Name; } }
 
@@ -85,18 +104,12 @@ namespace MAPI
 
         public object GetFolder(object FolderID, object StoreID)
         {
-            FolderClass folder = LoggedOn.FindFolder(FolderID);
-            if (!Arg.Missing(StoreID) && !Arg.SameText((string)folder.StoreID, Arg.Str(StoreID)))
-                throw Cdo.Error(Cdo.E_NOT_FOUND, "The folder is not in store " + StoreID);
-            return folder;
+            return LoggedOn.FindFolder(FolderID, StoreID);
         }
 
         public object GetMessage(object MessageID, object StoreID)
         {
-            MessageClass message = LoggedOn.FindMessage(MessageID);
-            if (!Arg.Missing(StoreID) && !Arg.SameText((string)message.StoreID, Arg.Str(StoreID)))
-                throw Cdo.Error(Cdo.E_NOT_FOUND, "The message is not in store " + StoreID);
-            return message;
+            return LoggedOn.FindMessage(MessageID, StoreID);
         }
 
         /// <summary>
@@ -149,12 +162,14 @@ namespace MAPI
 
         public object CompareIDs(object ID1, object ID2)
         {
-            return LoggedOn != null && Arg.SameText(Arg.Str(ID1), Arg.Str(ID2));
+            RequireLogon();
+            return Arg.SameText(Arg.Str(ID1), Arg.Str(ID2));
         }
 
         public object CreateConversationIndex(object ParentIndex)
         {
-            return LoggedOn != null ? ExtendIndex(Arg.Str(ParentIndex)) : null;
+            RequireLogon();
+            return ExtendIndex(Arg.Str(ParentIndex));
         }
 
         /// <summary>
@@ -171,23 +186,22 @@ namespace MAPI
 
         public object SetLocaleIDs(object LocaleID, object CodePageID)
         {
-            if (LoggedOn != null)
-            {
-                localeID = Arg.Int(LocaleID, localeID);
-                codePageID = Arg.Int(CodePageID, codePageID);
-            }
+            RequireLogon();
+            localeID = Arg.Int(LocaleID, localeID);
+            codePageID = Arg.Int(CodePageID, codePageID);
             return null;
         }
 
         public object GetOption(object OptType)
         {
-            return LoggedOn != null && options.TryGetValue(Arg.Str(OptType), out object value) ? value : null;
+            RequireLogon();
+            return options.TryGetValue(Arg.Str(OptType), out object value) ? value : null;
         }
 
         public object SetOption(object OptType, object OptValue)
         {
-            if (LoggedOn != null)
-                options[Arg.Str(OptType)] = OptValue;
+            RequireLogon();
+            options[Arg.Str(OptType)] = OptValue;
             return null;
         }
     }

@@ -94,21 +94,13 @@ namespace MAPI
             return new[] { this }.Concat(Children.SelectMany(child => child.Tree()));
         }
 
-        private FolderClass Destination(object folderID, object storeID)
-        {
-            FolderClass destination = Profile.FindFolder(folderID);
-            if (!Arg.Missing(storeID) && !Arg.SameText((string)destination.StoreID, Arg.Str(storeID)))
-                throw Cdo.Error(Cdo.E_NOT_FOUND, "The folder is not in store " + storeID);
-            return destination;
-        }
-
         /// <summary>
         /// A copy of this folder and its messages in another folder, under a new name when one is
         /// given, with its subfolders unless CopySubfolders is false.
         /// </summary>
         public object CopyTo(object FolderID, object StoreID, object Name, object CopySubfolders)
         {
-            return CopyInto(Destination(FolderID, StoreID), Arg.Str(Name) ?? (string)this.Name, Arg.Bool(CopySubfolders, true));
+            return CopyInto(Profile.FindFolder(FolderID, StoreID), Arg.Str(Name) ?? (string)this.Name, Arg.Bool(CopySubfolders, true));
         }
 
         private FolderClass CopyInto(FolderClass destination, string name, bool subfolders)
@@ -124,7 +116,7 @@ namespace MAPI
 
         public object MoveTo(object FolderID, object StoreID)
         {
-            FolderClass destination = Destination(FolderID, StoreID);
+            FolderClass destination = Profile.FindFolder(FolderID, StoreID);
             if (Tree().Contains(destination))
                 throw Cdo.Error(Cdo.E_INVALID_PARAMETER, "A folder can't move into itself");
             ParentFolder.Children.Remove(this);
