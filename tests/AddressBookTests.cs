@@ -18,20 +18,10 @@ public class AddressBookTests
 
     private static Message Draft(Session session, string subject)
     {
-        Messages outbox = __Messages_Helper.AttemptQI(__Folder_Helper.AttemptQI(session.getOutbox().toObject()).getMessages().toObject());
-        return __Message_Helper.AttemptQI(outbox.Add(V(subject), V("Text of " + subject), Missing, Missing).toObject());
+        return __Message_Helper.AttemptQI(MessagesOf(session.getOutbox()).Add(V(subject), V("Text of " + subject), Missing, Missing).toObject());
     }
 
     private static Recipients RecipientsOf(Message message) { return __Recipients_Helper.AttemptQI(message.getRecipients().toObject()); }
-
-    private static List<string> Subjects(Variant folder)
-    {
-        Messages messages = __Messages_Helper.AttemptQI(__Folder_Helper.AttemptQI(folder.toObject()).getMessages().toObject());
-        List<string> subjects = new List<string>();
-        for (Variant item = messages.GetFirst(Missing); !item.isNull(); item = messages.GetNext())
-            subjects.Add(__Message_Helper.AttemptQI(item.toObject()).getSubject().getString());
-        return subjects;
-    }
 
     private static List<string> Names(AddressEntries entries)
     {
@@ -115,8 +105,7 @@ public class AddressBookTests
     public void FreeBusyShowsTheBusiestAppointmentOfEachSlot()
     {
         Session session = Pat();
-        Messages calendar = __Messages_Helper.AttemptQI(__Folder_Helper.AttemptQI(
-            session.GetDefaultFolder(V(CdoDefaultFolderTypes.CdoDefaultFolderCalendar)).toObject()).getMessages().toObject());
+        Messages calendar = MessagesOf(session.GetDefaultFolder(V(CdoDefaultFolderTypes.CdoDefaultFolderCalendar)));
         AppointmentItem meeting = __AppointmentItem_Helper.AttemptQI(calendar.Add(V("Review"), Missing, Missing, Missing).toObject());
         meeting.setStartTime(V(new System.DateTime(2026, 12, 1, 10, 0, 0)));
         meeting.setEndTime(V(new System.DateTime(2026, 12, 1, 11, 30, 0)));
@@ -143,11 +132,10 @@ public class AddressBookTests
         message.Send(Missing, V(false), Missing);
         pat.DeliverNow();
 
-        Assert.Empty(Subjects(pat.getOutbox()));
-        Assert.Equal(new[] { "Plan" }, Subjects(pat.GetDefaultFolder(V(CdoDefaultFolderTypes.CdoDefaultFolderSentItems))));
-        Assert.Equal(new[] { "Plan" }, Subjects(robin.getInbox()));
-        Message received = __Message_Helper.AttemptQI(__Messages_Helper.AttemptQI(
-            __Folder_Helper.AttemptQI(robin.getInbox().toObject()).getMessages().toObject()).GetFirst(Missing).toObject());
+        Assert.Empty(Subjects(MessagesOf(pat.getOutbox())));
+        Assert.Equal(new[] { "Plan" }, Subjects(MessagesOf(pat.GetDefaultFolder(V(CdoDefaultFolderTypes.CdoDefaultFolderSentItems)))));
+        Assert.Equal(new[] { "Plan" }, Subjects(MessagesOf(robin.getInbox())));
+        Message received = __Message_Helper.AttemptQI(MessagesOf(robin.getInbox()).GetFirst(Missing).toObject());
         Assert.True(received.getUnread().getBoolean());
         Assert.Equal("Pat Doe", __AddressEntry_Helper.AttemptQI(received.getSender().toObject()).getName().getString());
         Assert.Equal(CdoErrorType.CdoE_NO_RECIPIENTS, HResult(() => Draft(pat, "Empty").Send(Missing, V(false), Missing)));
@@ -160,8 +148,7 @@ public class AddressBookTests
             "{ \"Subject\": \"Plan\", \"ConversationIndex\": \"01AB\", \"Sender\": { \"Name\": \"Alex Smith\", \"Address\": \"alex@example.com\" },"
             + " \"Recipients\": [ { \"Name\": \"Pat Doe\", \"Address\": \"pat@example.com\" }, { \"Name\": \"Robin Lee\", \"Address\": \"robin@example.com\" } ],"
             + " \"Attachments\": [ { \"Name\": \"plan.txt\", \"Content\": \"steps\" } ] }", Entries);
-        Message original = __Message_Helper.AttemptQI(__Messages_Helper.AttemptQI(
-            __Folder_Helper.AttemptQI(session.getInbox().toObject()).getMessages().toObject()).GetFirst(Missing).toObject());
+        Message original = __Message_Helper.AttemptQI(MessagesOf(session.getInbox()).GetFirst(Missing).toObject());
         __Recipient_Helper.AttemptQI(RecipientsOf(original).getItem(V(2)).toObject()).setType(V(CdoRecipientType.CdoCc));
 
         Message reply = __Message_Helper.AttemptQI(original.Reply().toObject());

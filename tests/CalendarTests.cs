@@ -14,13 +14,12 @@ public class CalendarTests
 {
     private static Messages Calendar(Session session)
     {
-        return __Messages_Helper.AttemptQI(__Folder_Helper.AttemptQI(
-            session.GetDefaultFolder(V(CdoDefaultFolderTypes.CdoDefaultFolderCalendar)).toObject()).getMessages().toObject());
+        return MessagesOf(session.GetDefaultFolder(V(CdoDefaultFolderTypes.CdoDefaultFolderCalendar)));
     }
 
     private static Variant FirstInInbox(Session session)
     {
-        return __Messages_Helper.AttemptQI(__Folder_Helper.AttemptQI(session.getInbox().toObject()).getMessages().toObject()).GetFirst(Missing);
+        return MessagesOf(session.getInbox()).GetFirst(Missing);
     }
 
     [Fact]
@@ -74,7 +73,7 @@ public class CalendarTests
     public void MeetingItemsFailWhereThereIsNothingToAnswerOrOpen()
     {
         Session session = Pat();
-        Messages inbox = __Messages_Helper.AttemptQI(__Folder_Helper.AttemptQI(session.getInbox().toObject()).getMessages().toObject());
+        Messages inbox = MessagesOf(session.getInbox());
         MeetingItem loose = __MeetingItem_Helper.AttemptQI(inbox.Add(V("Loose"), Missing, V("IPM.Schedule.Meeting.Request"), Missing).toObject());
         MeetingItem response = __MeetingItem_Helper.AttemptQI(inbox.Add(V("Accepted"), Missing, V("IPM.Schedule.Meeting.Resp.Pos"), Missing).toObject());
         response.setSender(session.getCurrentUser());

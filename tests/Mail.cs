@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using cdo;
+using cdo.JCW;
 using com.ms.com;
 using Xunit;
 
@@ -59,6 +61,22 @@ static class Mail
     {
         Profiles("default", Profile("Pat Doe", "pat@example.com", addressBook, inbox));
         return Logon("");
+    }
+
+    public static Messages MessagesOf(Folder folder) { return __Messages_Helper.AttemptQI(folder.getMessages().toObject()); }
+
+    public static Messages MessagesOf(Variant folder) { return MessagesOf(__Folder_Helper.AttemptQI(folder.toObject())); }
+
+    /// <summary>
+    /// The subjects of the messages a collection shows, walked from the first or from the last.
+    /// </summary>
+    public static List<string> Subjects(Messages messages, bool backwards = false)
+    {
+        List<string> subjects = new List<string>();
+        for (Variant item = backwards ? messages.GetLast(Missing) : messages.GetFirst(Missing); !item.isNull();
+             item = backwards ? messages.GetPrevious() : messages.GetNext())
+            subjects.Add(__Message_Helper.AttemptQI(item.toObject()).getSubject().getString());
+        return subjects;
     }
 
     public static int HResult(Action call)

@@ -18,20 +18,9 @@ public class StoreTests
 
     private static Folder Inbox(Session session) { return __Folder_Helper.AttemptQI(session.getInbox().toObject()); }
 
-    private static Messages MessagesOf(Folder folder) { return __Messages_Helper.AttemptQI(folder.getMessages().toObject()); }
-
     private static Message AddMessage(Session session, string subject)
     {
         return __Message_Helper.AttemptQI(MessagesOf(Inbox(session)).Add(V(subject), V("Numbers"), Missing, V(CdoImportance.CdoHigh)).toObject());
-    }
-
-    private static List<string> Subjects(Messages messages, bool backwards = false)
-    {
-        List<string> subjects = new List<string>();
-        for (Variant item = backwards ? messages.GetLast(Missing) : messages.GetFirst(Missing); !item.isNull();
-             item = backwards ? messages.GetPrevious() : messages.GetNext())
-            subjects.Add(__Message_Helper.AttemptQI(item.toObject()).getSubject().getString());
-        return subjects;
     }
 
     [Fact]
@@ -135,8 +124,7 @@ public class StoreTests
         copy.Delete(Missing);
 
         Assert.Equal(new[] { "Zebra", "Hello" }, Subjects(MessagesOf(inbox)));
-        Assert.Equal(new[] { "Budget" }, Subjects(MessagesOf(__Folder_Helper.AttemptQI(
-            session.GetDefaultFolder(V(CdoDefaultFolderTypes.CdoDefaultFolderDeletedItems)).toObject()))));
+        Assert.Equal(new[] { "Budget" }, Subjects(MessagesOf(session.GetDefaultFolder(V(CdoDefaultFolderTypes.CdoDefaultFolderDeletedItems)))));
         Assert.Equal(CdoErrorType.CdoE_NOT_FOUND, HResult(() => session.GetMessage(copy.getID(), Missing)));
     }
 
