@@ -41,26 +41,31 @@ public class AddressBookTests
             session.GetAddressList(V(CdoAddressListTypes.CdoAddressListGAL)).toObject()).getAddressEntries().toObject());
 
         recipients.Add(V("Robin"), Missing, V(CdoRecipientType.CdoTo), Missing);
+        recipients.Add(Missing, Missing, Missing, Missing);
         recipients.AddMultiple(V("Alex; nobody; sam@example.org"), V(CdoRecipientType.CdoCc));
+        recipients.AddMultiple(Missing, Missing);
         recipients.Add(Missing, Missing, V(CdoRecipientType.CdoBcc), __AddressEntry_Helper.AttemptQI(global.getItem(V(4)).toObject()).getID());
         Recipients back = __Recipients_Helper.AttemptQI(session.AddressBook(message.getRecipients(), V("Pick"), Missing, V(true),
             Missing, Missing, Missing, Missing, Missing).toObject());
 
-        Assert.Equal(5, back.getCount().getInt());
+        Assert.Equal(6, back.getCount().getInt());
         Assert.False(back.getResolved().getBoolean());
         Recipient robin = __Recipient_Helper.AttemptQI(recipients.getItem(V(1)).toObject());
         Assert.Equal("robin@example.com", robin.getAddress().getString());
         Assert.Equal("Robin Lee", __AddressEntry_Helper.AttemptQI(robin.getAddressEntry().toObject()).getName().getString());
-        Assert.Equal("sam@example.org", __Recipient_Helper.AttemptQI(recipients.getItem(V(4)).toObject()).getAddress().getString());
-        Assert.Equal(CdoDisplayType.CdoDistList, __Recipient_Helper.AttemptQI(recipients.getItem(V(5)).toObject()).getDisplayType().getInt());
-        Recipient alex = __Recipient_Helper.AttemptQI(recipients.GetFirstUnresolved().toObject());
+        Assert.Equal("sam@example.org", __Recipient_Helper.AttemptQI(recipients.getItem(V(5)).toObject()).getAddress().getString());
+        Assert.Equal(CdoDisplayType.CdoDistList, __Recipient_Helper.AttemptQI(recipients.getItem(V(6)).toObject()).getDisplayType().getInt());
+        Recipient blank = __Recipient_Helper.AttemptQI(recipients.GetFirstUnresolved().toObject());
+        Recipient alex = __Recipient_Helper.AttemptQI(recipients.GetNextUnresolved().toObject());
         Assert.Equal(new object[] { "Alex Smith", "Alex Wu" }, (object[])alex.getAmbiguousNames().toObject());
         Recipient nobody = __Recipient_Helper.AttemptQI(recipients.GetNextUnresolved().toObject());
         Assert.Equal("nobody", nobody.getName().getString());
         Assert.True(recipients.GetNextUnresolved().isNull());
         Assert.Equal(CdoErrorType.CdoE_AMBIGUOUS_RECIP, HResult(() => alex.Resolve(V(false))));
         Assert.Equal(CdoErrorType.CdoE_NOT_FOUND, HResult(() => nobody.Resolve(V(false))));
+        Assert.Equal(CdoErrorType.CdoE_NOT_FOUND, HResult(() => blank.Resolve(V(false))));
 
+        blank.Delete();
         alex.Delete();
         nobody.Delete();
 
@@ -90,6 +95,8 @@ public class AddressBookTests
         Assert.Equal(new[] { "Team", "Robin Lee", "Alex Smith" }, Names(entries));
         Assert.True(global.getIsReadOnly().getBoolean());
         Assert.Equal(CdoErrorType.CdoE_NO_ACCESS, HResult(() => entries.Add(V("SMTP"), V("Kim"), V("kim@example.com"))));
+        Assert.Equal(CdoErrorType.CdoE_NO_ACCESS, HResult(() => robin.setName(V("Robin Wu"))));
+        Assert.Equal("Robin Lee", robin.getName().getString());
 
         AddressEntries personal = __AddressEntries_Helper.AttemptQI(__AddressList_Helper.AttemptQI(
             session.GetAddressList(V(CdoAddressListTypes.CdoAddressListPAB)).toObject()).getAddressEntries().toObject());
@@ -123,11 +130,13 @@ public class AddressBookTests
     [Fact]
     public void SentMailReachesEachRecipientsInboxAndTheSendersSentItems()
     {
-        Profiles("default", Profile("Pat Doe", "pat@example.com", Entries), "robin", Profile("Robin Lee", "robin@example.com"));
+        Profiles("default", Profile("Pat Doe", "pat@example.com", Entries), "robin", Profile("Robin Lee", "robin@example.com"),
+            "alex", Profile("Alex Smith", "alex@example.com"));
         Session pat = Logon("");
         Session robin = Logon("robin");
         Message message = Draft(pat, "Plan");
         RecipientsOf(message).Add(V("Robin"), Missing, V(CdoRecipientType.CdoTo), Missing);
+        RecipientsOf(message).Add(V("Team"), Missing, V(CdoRecipientType.CdoBcc), Missing);
 
         message.Send(Missing, V(false), Missing);
         pat.DeliverNow();
@@ -135,7 +144,10 @@ public class AddressBookTests
         Assert.Empty(Subjects(MessagesOf(pat.getOutbox())));
         Assert.Equal(new[] { "Plan" }, Subjects(MessagesOf(pat.GetDefaultFolder(V(CdoDefaultFolderTypes.CdoDefaultFolderSentItems)))));
         Assert.Equal(new[] { "Plan" }, Subjects(MessagesOf(robin.getInbox())));
+        Assert.Equal(new[] { "Plan" }, Subjects(MessagesOf(Logon("alex").getInbox())));
         Message received = __Message_Helper.AttemptQI(MessagesOf(robin.getInbox()).GetFirst(Missing).toObject());
+        Assert.Equal(new[] { "robin@example.com" }, Addresses(received));
+        Assert.Equal(2, RecipientsOf(message).getCount().getInt());
         Assert.True(received.getUnread().getBoolean());
         Assert.Equal("Pat Doe", __AddressEntry_Helper.AttemptQI(received.getSender().toObject()).getName().getString());
         Assert.Equal(CdoErrorType.CdoE_NO_RECIPIENTS, HResult(() => Draft(pat, "Empty").Send(Missing, V(false), Missing)));

@@ -47,6 +47,7 @@ public class CalendarTests
         Assert.Equal(60, review.getDuration().getInt());
         Assert.True(review.getIsRecurring().getBoolean());
         Assert.Equal(4, __RecurrencePattern_Helper.AttemptQI(review.GetRecurrencePattern().toObject()).getOccurrences().getInt());
+        Assert.False(weekly.getNoEndDate().getBoolean());
         Assert.Equal(CdoMeetingStatusTypes.CdoMeeting, review.getMeetingStatus().getInt());
         MeetingItem request = __MeetingItem_Helper.AttemptQI(FirstInInbox(robin).toObject());
         Assert.Equal(CdoMeetingType.CdoMeetingRequest, request.getMeetingType().getInt());
@@ -54,6 +55,7 @@ public class CalendarTests
         AppointmentItem theirs = __AppointmentItem_Helper.AttemptQI(request.GetAssociatedAppointment().toObject());
         Assert.Equal("Room 2", theirs.getLocation().getString());
         Assert.Equal(new DateTime(2026, 12, 1, 14, 0, 0), theirs.getStartTime().getDate());
+        Assert.Equal(CdoDaysOfWeek.CdoTuesday, __RecurrencePattern_Helper.AttemptQI(theirs.GetRecurrencePattern().toObject()).getDayOfWeekMask().getInt());
         Assert.Equal(theirs.getID().getString(), __AppointmentItem_Helper.AttemptQI(request.GetAssociatedAppointment().toObject()).getID().getString());
 
         MeetingItem response = __MeetingItem_Helper.AttemptQI(request.Respond(V(CdoResponseStatus.CdoResponseAccepted)).toObject());

@@ -143,11 +143,14 @@ public class StoreTests
         Assert.Equal("Apollo", __Field_Helper.AttemptQI(fields.getItem(V("Project"), Missing).toObject()).getValue().getString());
         Assert.Equal(project.getID().getInt(), __Field_Helper.AttemptQI(fields.getItem(V(1), Missing).toObject()).getID().getInt());
         Assert.Equal("Budget 2027", message.getSubject().getString());
+        Assert.Equal(CdoFieldType.CdoString, subject.getType().getInt());
+        Assert.Equal(CdoFieldType.CdoDate, __Field_Helper.AttemptQI(fields.getItem(V(ActMsgPropTags.ActMsgPR_MESSAGE_DELIVERY_TIME), Missing).toObject()).getType().getInt());
         project.WriteToFile(V(path));
         Assert.Equal("Apollo", File.ReadAllText(path));
         File.WriteAllText(path, "Gemini");
         project.ReadFromFile(V(path));
         Assert.Equal("Gemini", project.getValue().getString());
+        Assert.Equal(CdoErrorType.CdoE_NOT_FOUND, HResult(() => project.WriteToFile(V(Path.Combine(path, "no folder", "file")))));
 
         project.Delete();
 
@@ -174,6 +177,7 @@ public class StoreTests
         attachment.ReadFromFile(V(source));
         attachment.WriteToFile(V(target));
         Assert.Equal(new byte[] { 9 }, File.ReadAllBytes(target));
+        Assert.Equal(CdoErrorType.CdoE_NOT_FOUND, HResult(() => attachment.WriteToFile(V(Path.Combine(target, "no folder", "file")))));
 
         attachment.Delete();
 

@@ -88,9 +88,9 @@ namespace MAPI
         public AddressEntryClass(MapiObject parent, List<AddressEntryClass> list, string name, string address) : base(parent)
         {
             this.list = list;
-            Name = name;
-            Address = address;
-            Type = "SMTP";
+            Set("Name", name);
+            Set("Address", address);
+            Set("Type", "SMTP");
         }
 
         /// <summary>
@@ -98,11 +98,23 @@ namespace MAPI
         /// </summary>
         public Profile ProfileOf { set { profile = value; } }
 
-        public object Name { get; set; }
+        public object Name { get { return Get("Name"); } set { Change("Name", value); } }
 
-        public object Address { get; set; }
+        public object Address { get { return Get("Address"); } set { Change("Address", value); } }
 
-        public object Type { get; set; }
+        public object Type { get { return Get("Type"); } set { Change("Type", value); } }
+
+        /// <summary>
+        /// An entry of the global list, or of none (the user, a one-off address), can't be changed.
+        /// </summary>
+        private bool ReadOnly { get { return list == null || list == Profile?.GlobalEntries; } }
+
+        private void Change(string name, object value)
+        {
+            if (ReadOnly)
+                throw Cdo.Error(Cdo.E_NO_ACCESS, "The entry is read-only");
+            Set(name, value);
+        }
 
         public object DisplayType { get { return MemberAddresses.Count > 0 ? Cdo.DistList : Cdo.User; } }
 
@@ -127,7 +139,7 @@ namespace MAPI
 
         public object Delete()
         {
-            if (list == null || list == Profile?.GlobalEntries)
+            if (ReadOnly)
                 throw Cdo.Error(Cdo.E_NO_ACCESS, "The entry is read-only");
             list.Remove(this);
             return null;
@@ -195,7 +207,7 @@ namespace MAPI
         /// </summary>
         public object AddMultiple(object Names, object Type)
         {
-            foreach (string name in Arg.Str(Names).Split(';').Select(n => n.Trim()).Where(n => n.Length > 0))
+            foreach (string name in (Arg.Str(Names) ?? "").Split(';').Select(n => n.Trim()).Where(n => n.Length > 0))
                 Add(name, null, Type, null);
             return null;
         }
@@ -288,6 +300,15 @@ namespace MAPI
             }
         }
 
+        /// <summary>
+        /// The addresses that the recipient stands for on delivery: a distribution list's
+        /// members', else its own.
+        /// </summary>
+        public IEnumerable<string> DeliveryAddresses
+        {
+            get { return entry != null && entry.MemberAddresses.Count > 0 ? entry.MemberAddresses : new List<string> { (string)Address }; }
+        }
+
         public RecipientClass CopyFor(MessageClass message)
         {
             return new RecipientClass(message, (string)Name, (string)Address, Arg.Int(Type, Cdo.To)) { entry = entry, MeetingResponseStatus = MeetingResponseStatus };
@@ -296,13 +317,15 @@ namespace MAPI
         /// <summary>
         /// Resolves against the address book: exactly one entry whose name or address is the given
         /// one (else whose name starts with it); a plain name@host with no entry is a one-off
-        /// address. Several entries leave the names in AmbiguousNames.
+        /// address. Several entries leave the names in AmbiguousNames; no name at all is unknown.
         /// </summary>
         public int TryResolve()
         {
             if (Resolved)
                 return 0;
             string key = (string)Address ?? (string)Name;
+            if (string.IsNullOrEmpty(key))
+                return Cdo.E_NOT_FOUND;
             List<AddressEntryClass> all = Profile.Entries().ToList();
             List<AddressEntryClass> found = all.Where(e => Arg.SameText((string)e.Address, key) || Arg.SameText((string)e.Name, key)).ToList();
             if (found.Count == 0)

@@ -2,6 +2,7 @@
 // reading of COM-style arguments, and the two bases that its objects and collections share.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
@@ -32,6 +33,7 @@ namespace MAPI
         public const int AddressListPAB = 1;
 
         public const int To = 1;
+        public const int Bcc = 3;
         public const int User = 0;
         public const int DistList = 1;
 
@@ -50,12 +52,29 @@ namespace MAPI
 
         public const int FileData = 1;
         public const int Descending = 2;
+        public const int Date = 7;
         public const int String = 8;
         public const int Blob = 65;
+        public const int Array = 8192;
 
         public static COMException Error(int hr, string message)
         {
             return new COMException(message, hr);
+        }
+
+        /// <summary>
+        /// Reads or writes a file; one that can't be read or written fails with CdoE_NOT_FOUND.
+        /// </summary>
+        public static void OnFile(Action action)
+        {
+            try
+            {
+                action();
+            }
+            catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
+            {
+                throw Error(E_NOT_FOUND, e.Message);
+            }
         }
     }
 

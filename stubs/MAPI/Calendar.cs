@@ -8,8 +8,6 @@ namespace MAPI
 {
     public class AppointmentClass : MessageClass, AppointmentItem
     {
-        private RecurrencePatternClass pattern;
-
         public AppointmentClass(MapiObject parent) : base(parent) { }
 
         public DateTime Start { get { return Get("StartTime") as DateTime? ?? DateTime.Today.AddHours(12); } }
@@ -54,13 +52,18 @@ namespace MAPI
         /// </summary>
         public string MeetingKey { get { return (string)Get("MeetingID") ?? (string)ID; } }
 
-        public object IsRecurring { get { return pattern != null; } }
+        /// <summary>
+        /// Kept among the properties, so that the copies made of the appointment carry it.
+        /// </summary>
+        private object Pattern { get { return Get("RecurrencePattern"); } set { Set("RecurrencePattern", value); } }
 
-        public object GetRecurrencePattern() { return pattern ?? (pattern = new RecurrencePatternClass(this)); }
+        public object IsRecurring { get { return Pattern != null; } }
+
+        public object GetRecurrencePattern() { return Pattern ?? (Pattern = new RecurrencePatternClass(this)); }
 
         public object ClearRecurrencePattern()
         {
-            pattern = null;
+            Pattern = null;
             return null;
         }
 
@@ -164,18 +167,52 @@ namespace MAPI
             EndTime = appointment.End;
         }
 
-        public object RecurrenceType { get; set; }
-        public object Interval { get; set; }
-        public object DayOfWeekMask { get; set; }
-        public object DayOfMonth { get; set; }
-        public object MonthOfYear { get; set; }
-        public object Instance { get; set; }
-        public object Occurrences { get; set; }
-        public object PatternStartDate { get; set; }
-        public object PatternEndDate { get; set; }
-        public object NoEndDate { get; set; }
-        public object StartTime { get; set; }
-        public object EndTime { get; set; }
+        private RecurrencePatternClass(MapiObject parent) : base(parent) { }
+
+        /// <summary>
+        /// The same pattern, for a copy of its appointment.
+        /// </summary>
+        public RecurrencePatternClass CopyFor(MapiObject message)
+        {
+            RecurrencePatternClass copy = new RecurrencePatternClass(message);
+            foreach (KeyValuePair<string, object> p in props)
+                copy.props[p.Key] = p.Value;
+            return copy;
+        }
+
+        public object RecurrenceType { get { return Get("RecurrenceType"); } set { Set("RecurrenceType", value); } }
+        public object Interval { get { return Get("Interval"); } set { Set("Interval", value); } }
+        public object DayOfWeekMask { get { return Get("DayOfWeekMask"); } set { Set("DayOfWeekMask", value); } }
+        public object DayOfMonth { get { return Get("DayOfMonth"); } set { Set("DayOfMonth", value); } }
+        public object MonthOfYear { get { return Get("MonthOfYear"); } set { Set("MonthOfYear", value); } }
+        public object Instance { get { return Get("Instance"); } set { Set("Instance", value); } }
+        public object PatternStartDate { get { return Get("PatternStartDate"); } set { Set("PatternStartDate", value); } }
+        public object NoEndDate { get { return Get("NoEndDate"); } set { Set("NoEndDate", value); } }
+        public object StartTime { get { return Get("StartTime"); } set { Set("StartTime", value); } }
+        public object EndTime { get { return Get("EndTime"); } set { Set("EndTime", value); } }
+
+        /// <summary>
+        /// Setting a number of occurrences or an end date ends NoEndDate.
+        /// </summary>
+        public object Occurrences
+        {
+            get { return Get("Occurrences"); }
+            set
+            {
+                Set("Occurrences", value);
+                NoEndDate = false;
+            }
+        }
+
+        public object PatternEndDate
+        {
+            get { return Get("PatternEndDate"); }
+            set
+            {
+                Set("PatternEndDate", value);
+                NoEndDate = false;
+            }
+        }
 
         public object Duration { get { return (int)(Arg.Date(EndTime) - Arg.Date(StartTime)).TotalMinutes; } }
     }

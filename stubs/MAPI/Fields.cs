@@ -38,7 +38,7 @@ namespace MAPI
                 PropertyInfo property = i > 0xFFFF ? owner.PropertyOfTag(i) : null;
                 if (property == null)
                     throw Cdo.Error(Cdo.E_NOT_FOUND, "No field " + Index);
-                return new FieldClass(this, property.Name, i & 0xFFFF, i) { Property = property };
+                return new FieldClass(this, property.Name, TypeOfTag(i), i) { Property = property };
             }
         }
 
@@ -57,9 +57,21 @@ namespace MAPI
             if (Name is string)
                 return Add((string)Name, Arg.Int(Class, Cdo.String), Value);
             int tag = Convert.ToInt32(Name);
-            FieldClass field = new FieldClass(this, tag.ToString(), tag & 0xFFFF, tag) { Value = Value };
+            FieldClass field = new FieldClass(this, tag.ToString(), TypeOfTag(tag), tag) { Value = Value };
             List.Add(field);
             return field;
+        }
+
+        /// <summary>
+        /// The CdoFieldType of a property tag's MAPI type: 8-bit and Unicode strings are String,
+        /// times are Date, binary is Blob, and the types that both number alike keep their number;
+        /// a multi-valued type is Array plus the type of its elements.
+        /// </summary>
+        private static int TypeOfTag(int tag)
+        {
+            int type = tag & 0x0FFF;
+            type = type == 0x001E || type == 0x001F ? Cdo.String : type == 0x0040 ? Cdo.Date : type == 0x0102 ? Cdo.Blob : type;
+            return (tag & 0x1000) != 0 ? Cdo.Array | type : type;
         }
 
         public object SetNamespace(object PropsetID)
@@ -137,7 +149,7 @@ namespace MAPI
         public object WriteToFile(object FileName)
         {
             object v = Value;
-            File.WriteAllBytes(Arg.Str(FileName), v as byte[] ?? Encoding.UTF8.GetBytes(Convert.ToString(v)));
+            Cdo.OnFile(() => File.WriteAllBytes(Arg.Str(FileName), v as byte[] ?? Encoding.UTF8.GetBytes(Convert.ToString(v))));
             return null;
         }
     }

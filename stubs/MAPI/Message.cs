@@ -136,14 +136,14 @@ namespace MAPI
         }
 
         /// <summary>
-        /// A copy of this message, its recipients, attachments and fields, in a folder; of another
-        /// message class when one is given.
+        /// A copy of this message, its recipients, attachments, fields and recurrence, in a folder;
+        /// of another message class when one is given.
         /// </summary>
         public MessageClass CopyInto(FolderClass folder, string type = null)
         {
             MessageClass copy = Make(folder, type ?? (string)Type);
             foreach (KeyValuePair<string, object> p in props)
-                copy.props[p.Key] = p.Value;
+                copy.props[p.Key] = (p.Value as RecurrencePatternClass)?.CopyFor(copy) ?? p.Value;
             copy.Type = type ?? Type;
             copy.RecipientList.AddRange(RecipientList.Select(r => r.CopyFor(copy)));
             copy.AttachmentList.AddRange(AttachmentList.Select(a => a.CopyFor(copy)));
@@ -380,20 +380,13 @@ namespace MAPI
 
         public object ReadFromFile(object FileName)
         {
-            try
-            {
-                Content = File.ReadAllBytes(Arg.Str(FileName));
-            }
-            catch (IOException e)
-            {
-                throw Cdo.Error(Cdo.E_NOT_FOUND, e.Message);
-            }
+            Cdo.OnFile(() => Content = File.ReadAllBytes(Arg.Str(FileName)));
             return null;
         }
 
         public object WriteToFile(object FileName)
         {
-            File.WriteAllBytes(Arg.Str(FileName), Content);
+            Cdo.OnFile(() => File.WriteAllBytes(Arg.Str(FileName), Content));
             return null;
         }
 

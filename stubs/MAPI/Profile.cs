@@ -65,7 +65,8 @@ namespace MAPI
             foreach (JsonElement entry in Items(root, "AddressBook"))
             {
                 AddressEntryClass e = new AddressEntryClass(AddressLists[0], GlobalEntries, Text(entry, "Name"), Text(entry, "Address"));
-                Load(e, entry, "Name", "Address", "Members", "Manager");
+                Load(e, entry, "Name", "Address", "Type", "Members", "Manager");
+                e.Set("Type", Text(entry, "Type") ?? "SMTP");
                 e.ManagerAddress = Text(entry, "Manager");
                 e.MemberAddresses.AddRange(Items(entry, "Members").Select(member => member.GetString()));
                 GlobalEntries.Add(e);
@@ -198,18 +199,20 @@ namespace MAPI
         }
 
         /// <summary>
-        /// Delivers what waits in the Outbox: a copy to the Inbox of each profile whose user is a
-        /// recipient; the sender's copy then goes to Sent Items, or leaves the Outbox.
+        /// Delivers what waits in the Outbox: a copy without the Bcc recipients to the Inbox of
+        /// each profile whose user is a recipient, or a member of a distribution list that is one;
+        /// the sender's copy then goes to Sent Items, or leaves the Outbox.
         /// </summary>
         public void DeliverOutbox()
         {
             FolderClass outbox = DefaultFolders[Cdo.DefaultFolderOutbox];
             foreach (MessageClass message in outbox.MessageList.Where(m => true.Equals(m.Submitted)).ToList())
             {
-                foreach (string address in message.RecipientList.Select(r => (string)r.Address).Distinct(StringComparer.OrdinalIgnoreCase))
+                foreach (string address in message.RecipientList.SelectMany(r => r.DeliveryAddresses).Distinct(StringComparer.OrdinalIgnoreCase))
                     foreach (Profile to in WithAddress(address))
                     {
                         MessageClass copy = message.CopyInto(to.Inbox);
+                        copy.RecipientList.RemoveAll(r => Arg.Int(r.Type, Cdo.To) == Cdo.Bcc);
                         copy.Unread = true;
                         copy.Sent = true;
                         copy.Submitted = false;
