@@ -140,9 +140,7 @@ namespace MAPI
         public object ReadFromFile(object FileName)
         {
             string path = Arg.Str(FileName);
-            if (!File.Exists(path))
-                throw Cdo.Error(Cdo.E_NOT_FOUND, "No file " + path);
-            Value = (int)Type == Cdo.Blob ? (object)File.ReadAllBytes(path) : File.ReadAllText(path);
+            Cdo.OnFile(() => Value = (int)Type == Cdo.Blob ? (object)File.ReadAllBytes(path) : File.ReadAllText(path));
             return null;
         }
 
