@@ -26,28 +26,28 @@ namespace cdo.JCW {
         [JavaFlags(32777)]
         public static Attachment AttemptQI(Object obj) {
 
-            IJavaCOMClassWrapper CM = null;
+            IJavaCOMClassWrapper jccw = null;
             if (obj is com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)
-                CM = ((com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)obj).getJCCW();
+                jccw = ((com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)obj).getJCCW();
             else if (obj is com.ms.vjsharp.com.IJavaCOMClassWrapper)
-                CM = ((com.ms.vjsharp.com.IJavaCOMClassWrapper)obj);
+                jccw = ((com.ms.vjsharp.com.IJavaCOMClassWrapper)obj);
             else
                 return (Attachment)obj;
 
-            Object realObj = CM.getCOMObject();
+            Object realObj = jccw.getCOMObject();
 
             MAPI.Attachment raw = (MAPI.Attachment)realObj;
             // The lookup key must match the one stored below. Otherwise each query builds a fresh
             // helper and callers holding the same class wrapper stop sharing one instance.
-            __Attachment_Helper det = (__Attachment_Helper)CM.getInterfaceWrapper("cdo.JCW.__Attachment_Helper");
-            if (det == null) {
-                det = new __Attachment_Helper(raw, CM);
+            __Attachment_Helper helper = (__Attachment_Helper)jccw.getInterfaceWrapper("cdo.JCW.__Attachment_Helper");
+            if (helper == null) {
+                helper = new __Attachment_Helper(raw, jccw);
 
                 // Caching the helper on the class wrapper means later queries for the same COM
                 // object return this instance instead of allocating again.
-                CM.setInterfaceWrapper("cdo.JCW.__Attachment_Helper", det);
+                jccw.setInterfaceWrapper("cdo.JCW.__Attachment_Helper", helper);
             }
-            return det;
+            return helper;
         }
         [JavaFlags(32769)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -64,14 +64,14 @@ namespace cdo.JCW {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [JavaFlags(32777)]
         public static bool IsInstanceOf(Object obj) {
-            IJavaCOMClassWrapper CM = null;
+            IJavaCOMClassWrapper jccw = null;
             if (obj is com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)
-                CM = ((com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)obj).getJCCW();
+                jccw = ((com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)obj).getJCCW();
             else if (obj is com.ms.vjsharp.com.IJavaCOMClassWrapper)
-                CM = ((com.ms.vjsharp.com.IJavaCOMClassWrapper)obj);
+                jccw = ((com.ms.vjsharp.com.IJavaCOMClassWrapper)obj);
             else
                 return (obj is Attachment);
-            Object realObj = CM.getCOMObject();
+            Object realObj = jccw.getCOMObject();
             // For wrappers, the test is made on the underlying COM object, not on the wrapper
             // type.
             return (realObj is MAPI.Attachment);

@@ -21,25 +21,25 @@ namespace cdo.JCW {
         [EditorBrowsable(EditorBrowsableState.Never)]
         [JavaFlags(32777)]
         public static Field AttemptQI(Object obj) {
-            IJavaCOMClassWrapper CM = null;
+            IJavaCOMClassWrapper jccw = null;
             if (obj is com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)
-                CM = ((com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)obj).getJCCW();
+                jccw = ((com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)obj).getJCCW();
             else if (obj is com.ms.vjsharp.com.IJavaCOMClassWrapper)
-                CM = ((com.ms.vjsharp.com.IJavaCOMClassWrapper)obj);
+                jccw = ((com.ms.vjsharp.com.IJavaCOMClassWrapper)obj);
             else
                 return (Field)obj;
 
-            Object realObj = CM.getCOMObject();
+            Object realObj = jccw.getCOMObject();
 
             MAPI.Field raw = (MAPI.Field)realObj;
             // One helper is cached on the class wrapper under this key, so later queries for the
             // same COM object return the same instance.
-            __Field_Helper det = (__Field_Helper)CM.getInterfaceWrapper("cdo.JCW.__Field_Helper");
-            if (det == null) {
-                det = new __Field_Helper(raw, CM);
-                CM.setInterfaceWrapper("cdo.JCW.__Field_Helper", det);
+            __Field_Helper helper = (__Field_Helper)jccw.getInterfaceWrapper("cdo.JCW.__Field_Helper");
+            if (helper == null) {
+                helper = new __Field_Helper(raw, jccw);
+                jccw.setInterfaceWrapper("cdo.JCW.__Field_Helper", helper);
             }
-            return det;
+            return helper;
         }
 
         [JavaFlags(32769)]

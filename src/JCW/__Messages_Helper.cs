@@ -105,7 +105,7 @@ namespace cdo.JCW
             // The cast to MAPI.Messages throws if the wrapped COM object is some other collection,
             // before anything is cached.
             System.Object com_obj = jcw.getCOMObject();
-            MAPI.Messages IWDentry = (MAPI.Messages)com_obj;
+            MAPI.Messages comMessages = (MAPI.Messages)com_obj;
             // The wrapper caches helpers under this fixed key; reusing it keeps at most one helper
             // per class wrapper, and changing the string would start a second, separate cache
             // entry.
@@ -114,7 +114,7 @@ namespace cdo.JCW
             {
                 // The helper is stored with its class wrapper so later AttemptQI calls on the same
                 // wrapper return this same instance.
-                java_obj = new __Messages_Helper(IWDentry, jcw);
+                java_obj = new __Messages_Helper(comMessages, jcw);
                 jcw.setInterfaceWrapper("cdo.JCW.__Messages_Helper", java_obj);
             }
             return java_obj;
