@@ -93,7 +93,7 @@ namespace cdo.JCW
 
 			// The cast below throws InvalidCastException when the underlying COM object is not a
 			// MAPI.Recipients; no null or type check comes first.
-			object _obj = (object)__jccw.getCOMObject();
+			object _obj = __jccw.getCOMObject();
 			global::MAPI.Recipients sys_obj = (global::MAPI.Recipients)_obj;
 
 			// See if we already have an associated interface, and if so return it, otherwise create a new one.
@@ -182,7 +182,7 @@ namespace cdo.JCW
 
 			// For wrappers the answer depends on the underlying COM object, not on the wrapper's
 			// own type.
-			object _obj = (object)__jccw.getCOMObject();
+			object _obj = __jccw.getCOMObject();
 			return _obj is global::MAPI.Recipients;
 		}
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(0x8001)]

@@ -813,7 +813,7 @@ namespace cdo.JCW
             // The cache key must be exactly the same string in the lookup and in the store below.
             // If the two differ, every call builds a fresh helper and the per-wrapper cache never
             // hits.
-            __AppointmentItem_Helper returnObj = (__AppointmentItem_Helper)(object)jccw.getInterfaceWrapper("cdo.JCW.__AppointmentItem_Helper");
+            __AppointmentItem_Helper returnObj = (__AppointmentItem_Helper)jccw.getInterfaceWrapper("cdo.JCW.__AppointmentItem_Helper");
 
             // Only the first query through a given class wrapper creates a helper. Later queries
             // return the stored instance, so callers that compare by reference see one helper per
@@ -823,7 +823,7 @@ namespace cdo.JCW
                 // The helper is given the existing class wrapper, so its getJCCW returns that same
                 // wrapper and never builds a new CUnknown.
                 returnObj = new __AppointmentItem_Helper(comInterface, jccw);
-                jccw.setInterfaceWrapper("cdo.JCW.__AppointmentItem_Helper", (object)returnObj);
+                jccw.setInterfaceWrapper("cdo.JCW.__AppointmentItem_Helper", returnObj);
             }
 
             return returnObj;
@@ -899,14 +899,14 @@ namespace cdo.JCW
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static AppointmentItem getJavaCOMInterfaceWrapper(MAPI.AppointmentItem obj)
         {
-            if ((object)obj == null)
+            if (obj == null)
                 return null;
-            else if ((object)obj is INETCallableWrapper)
+            else if (obj is INETCallableWrapper)
             {
                 // When the COM object is only a callable wrapper around a Java object that already
                 // implements AppointmentItem, that object is returned. This avoids wrapping a Java
                 // object in a helper around its own COM face.
-                object wrappedObject = ((INETCallableWrapper)(object)obj).getWrappedObject();
+                object wrappedObject = ((INETCallableWrapper)obj).getWrappedObject();
                 if (wrappedObject is AppointmentItem)
                     return (AppointmentItem)wrappedObject;
                 else
@@ -950,8 +950,8 @@ namespace cdo.JCW
         {
             // The wrapper is created lazily and kept in the field, so repeated calls on one helper
             // return the same wrapper.
-            if ((object)__jccw_obj == null)
-                __jccw_obj = new CUnknown((object)__obj);
+            if (__jccw_obj == null)
+                __jccw_obj = new CUnknown(__obj);
             return __jccw_obj;
         }
     }

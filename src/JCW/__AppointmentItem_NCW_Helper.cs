@@ -67,9 +67,8 @@ namespace cdo.JCW
                 // This runs on every exit from the method. A remembered non-zero success code
                 // becomes a COM exception here, after the result has already been built. A throw
                 // from finally replaces the pending return, so the caller never gets the converted
-                // value. It also replaces any exception already leaving the outer catch. The cast
-                // to object keeps the test a plain reference comparison.
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                // value. It also replaces any exception already leaving the outer catch.
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -107,7 +106,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -141,7 +140,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -172,7 +171,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -203,7 +202,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -237,7 +236,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -272,7 +271,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -304,7 +303,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -337,7 +336,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -375,7 +374,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -409,7 +408,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -440,7 +439,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -471,7 +470,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -502,7 +501,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -533,7 +532,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -563,7 +562,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -607,7 +606,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -637,7 +636,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -668,7 +667,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -698,7 +697,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -729,7 +728,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -760,7 +759,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -790,7 +789,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -820,7 +819,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -851,7 +850,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -881,7 +880,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -911,7 +910,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -942,7 +941,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -972,7 +971,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -1015,7 +1014,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -1045,7 +1044,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -1075,7 +1074,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -1105,7 +1104,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -1135,7 +1134,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -1165,7 +1164,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -1196,7 +1195,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -1226,7 +1225,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -1256,7 +1255,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -1286,7 +1285,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -1316,7 +1315,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -1346,7 +1345,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -1376,7 +1375,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -1406,7 +1405,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -1436,7 +1435,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -1466,7 +1465,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -1496,7 +1495,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -1526,7 +1525,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -1556,7 +1555,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -1586,7 +1585,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -1616,7 +1615,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -1646,7 +1645,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -1676,7 +1675,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -1706,7 +1705,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -1736,7 +1735,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -1766,7 +1765,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -1796,7 +1795,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -1827,7 +1826,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -1859,7 +1858,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -1887,7 +1886,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -1914,7 +1913,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -1942,7 +1941,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -1969,7 +1968,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -1996,7 +1995,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -2023,7 +2022,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -2051,7 +2050,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -2078,7 +2077,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -2105,7 +2104,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -2132,7 +2131,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -2170,7 +2169,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -2198,7 +2197,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -2225,7 +2224,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -2252,7 +2251,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -2279,7 +2278,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -2306,7 +2305,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -2333,7 +2332,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -2360,7 +2359,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -2387,7 +2386,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -2414,7 +2413,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -2441,7 +2440,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -2468,7 +2467,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -2495,7 +2494,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -2522,7 +2521,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -2549,7 +2548,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -2576,7 +2575,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -2603,7 +2602,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -2630,7 +2629,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -2657,7 +2656,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -2684,7 +2683,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -2711,7 +2710,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -2738,7 +2737,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
         
@@ -2766,7 +2765,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
             finally {
-                if((object)_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
+                if(_vjsharpException_ != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_vjsharpException_);
             }
         }
     }

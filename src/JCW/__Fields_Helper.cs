@@ -79,7 +79,7 @@ namespace cdo.JCW {
             MAPI.Fields jcw_obj = (MAPI.Fields)temp_obj;
             // Helpers are cached on the class wrapper under a fixed key, so repeated queries on
             // the same COM object return the same helper instance.
-            __Fields_Helper jcw_helper = (__Fields_Helper)(object)(jccw.getInterfaceWrapper("cdo.JCW.__Fields_Helper"));
+            __Fields_Helper jcw_helper = (__Fields_Helper)(jccw.getInterfaceWrapper("cdo.JCW.__Fields_Helper"));
             if(jcw_helper == null) {
                 // The first query creates the helper and stores it. If the lookup and the store
                 // race, two helpers can be made, and the second store wins.

@@ -91,7 +91,7 @@ namespace cdo
 					System.Object arg1 = com.ms.vjsharp.com.COMMarshaller.toSystemObject(StoreID);
 					System.Object arg2 = com.ms.vjsharp.com.COMMarshaller.toSystemObject(Name);
 					System.Object arg3 = com.ms.vjsharp.com.COMMarshaller.toSystemObject(CopySubfolders);
-					System.Object retObj = (System.Object)__obj.CopyTo(arg0, arg1, arg2, arg3);
+					System.Object retObj = __obj.CopyTo(arg0, arg1, arg2, arg3);
 					com.ms.com.Variant __ret = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(retObj);
 					return __ret;
 				}
@@ -110,7 +110,7 @@ namespace cdo
 				try
 				{
 					System.Object arg0 = com.ms.vjsharp.com.COMMarshaller.toSystemObject(DeletedItems);
-					System.Object retObj = (System.Object)__obj.Delete(arg0);
+					System.Object retObj = __obj.Delete(arg0);
 					com.ms.com.Variant __ret = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(retObj);
 					return __ret;
 				}
@@ -148,7 +148,7 @@ namespace cdo
 				try
 				{
 					System.Object arg0 = com.ms.vjsharp.com.COMMarshaller.toSystemObject(Object);
-					System.Object retObj = (System.Object)__obj.IsSameAs(arg0);
+					System.Object retObj = __obj.IsSameAs(arg0);
 					com.ms.com.Variant __ret = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(retObj);
 					return __ret;
 				}
@@ -166,7 +166,7 @@ namespace cdo
 				{
 					System.Object arg0 = com.ms.vjsharp.com.COMMarshaller.toSystemObject(FolderID);
 					System.Object arg1 = com.ms.vjsharp.com.COMMarshaller.toSystemObject(StoreID);
-					System.Object retObj = (System.Object)__obj.MoveTo(arg0, arg1);
+					System.Object retObj = __obj.MoveTo(arg0, arg1);
 					com.ms.com.Variant __ret = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(retObj);
 					return __ret;
 				}
@@ -184,7 +184,7 @@ namespace cdo
 				{
 					System.Object arg0 = com.ms.vjsharp.com.COMMarshaller.toSystemObject(MakePermanent);
 					System.Object arg1 = com.ms.vjsharp.com.COMMarshaller.toSystemObject(RefreshObject);
-					System.Object retObj = (System.Object)__obj.Update(arg0, arg1);
+					System.Object retObj = __obj.Update(arg0, arg1);
 					com.ms.com.Variant __ret = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(retObj);
 					return __ret;
 				}
@@ -200,7 +200,7 @@ namespace cdo
 			{
 				try
 				{
-					System.Object retObj = (System.Object)__obj.Application;
+					System.Object retObj = __obj.Application;
 					com.ms.com.Variant __ret = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(retObj);
 					return __ret;
 				}
@@ -263,7 +263,7 @@ namespace cdo
 			{
 				try
 				{
-					System.Object retObj = (System.Object)__obj.Fields;
+					System.Object retObj = __obj.Fields;
 					com.ms.com.Variant __ret = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(retObj);
 					return __ret;
 				}
@@ -279,7 +279,7 @@ namespace cdo
 			{
 				try
 				{
-					System.Object retObj = (System.Object)__obj.FolderID;
+					System.Object retObj = __obj.FolderID;
 					com.ms.com.Variant __ret = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(retObj);
 					return __ret;
 				}
@@ -295,7 +295,7 @@ namespace cdo
 			{
 				try
 				{
-					System.Object retObj = (System.Object)__obj.Folders;
+					System.Object retObj = __obj.Folders;
 					com.ms.com.Variant __ret = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(retObj);
 					return __ret;
 				}
@@ -311,7 +311,7 @@ namespace cdo
 			{
 				try
 				{
-					System.Object retObj = (System.Object)__obj.HiddenMessages;
+					System.Object retObj = __obj.HiddenMessages;
 					com.ms.com.Variant __ret = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(retObj);
 					return __ret;
 				}
@@ -327,7 +327,7 @@ namespace cdo
 			{
 				try
 				{
-					System.Object retObj = (System.Object)__obj.ID;
+					System.Object retObj = __obj.ID;
 					com.ms.com.Variant __ret = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(retObj);
 					return __ret;
 				}
@@ -390,7 +390,7 @@ namespace cdo
 			{
 				try
 				{
-					System.Object retObj = (System.Object)__obj.Messages;
+					System.Object retObj = __obj.Messages;
 					com.ms.com.Variant __ret = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(retObj);
 					return __ret;
 				}
@@ -406,7 +406,7 @@ namespace cdo
 			{
 				try
 				{
-					System.Object retObj = (System.Object)__obj.Name;
+					System.Object retObj = __obj.Name;
 					com.ms.com.Variant __ret = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(retObj);
 					return __ret;
 				}
@@ -422,7 +422,7 @@ namespace cdo
 			{
 				try
 				{
-					System.Object retObj = (System.Object)__obj.Parent;
+					System.Object retObj = __obj.Parent;
 					com.ms.com.Variant __ret = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(retObj);
 					return __ret;
 				}
@@ -438,7 +438,7 @@ namespace cdo
 			{
 				try
 				{
-					System.Object retObj = (System.Object)__obj.Session;
+					System.Object retObj = __obj.Session;
 					com.ms.com.Variant __ret = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(retObj);
 					return __ret;
 				}
@@ -454,7 +454,7 @@ namespace cdo
 			{
 				try
 				{
-					System.Object retObj = (System.Object)__obj.StoreID;
+					System.Object retObj = __obj.StoreID;
 					com.ms.com.Variant __ret = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(retObj);
 					return __ret;
 				}

@@ -462,7 +462,7 @@ namespace cdo.JCW
 			retVal = new MAPI.MeetingItem[__arrLength];
 			// The loop bound is the new array's length, which equals objArray.Length.
 			for (idx = 0; idx < retVal.Length; idx++)
-				retVal[idx] = getCOMInterface((System.Object)objArray[idx]);
+				retVal[idx] = getCOMInterface(objArray[idx]);
 				
 			return retVal;
 		}

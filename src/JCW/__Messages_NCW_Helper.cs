@@ -71,7 +71,7 @@ namespace cdo.JCW
             finally {
                 // Throwing from finally replaces the normal return, so a caller given a nonzero
                 // success code gets that code as an exception and not the converted value.
-                if ((Object)ex0 != null) 
+                if (ex0 != null) 
                     throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex0);
             }
         }
@@ -103,7 +103,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_ex);
             }
             finally {
-                if ((Object)ex0 != null) 
+                if (ex0 != null) 
                     throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex0);
             }
         }
@@ -136,7 +136,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_ex);
             }
             finally {
-                if ((Object)ex0 != null) 
+                if (ex0 != null) 
                     throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex0);
             }
         }
@@ -169,7 +169,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_ex);
             }
             finally {
-                if ((Object)ex0 != null) 
+                if (ex0 != null) 
                     throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex0);
             }
         }
@@ -200,7 +200,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_ex);
             }
             finally {
-                if ((Object)ex0 != null) 
+                if (ex0 != null) 
                     throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex0);
             }
         }
@@ -231,7 +231,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_ex);
             }
             finally {
-                if ((Object)ex0 != null) 
+                if (ex0 != null) 
                     throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex0);
             }
         }
@@ -265,7 +265,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_ex);
             }
             finally {
-                if ((Object)ex0 != null) 
+                if (ex0 != null) 
                     throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex0);
             }
         }
@@ -300,7 +300,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_ex);
             }
             finally {
-                if ((Object)ex0 != null) 
+                if (ex0 != null) 
                     throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex0);
             }
         }
@@ -340,7 +340,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_ex);
             }
             finally {
-                if ((Object)ex0 != null) 
+                if (ex0 != null) 
                     throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex0);
             }
         }
@@ -371,7 +371,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_ex);
             }
             finally {
-                if ((Object)ex0 != null) 
+                if (ex0 != null) 
                     throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex0);
             }
         }
@@ -404,7 +404,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_ex);
             }
             finally {
-                if ((Object)ex0 != null) 
+                if (ex0 != null) 
                     throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex0);
             }
         }
@@ -435,7 +435,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_ex);
             }
             finally {
-                if ((Object)ex0 != null) 
+                if (ex0 != null) 
                     throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex0);
             }
         }
@@ -475,7 +475,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_ex);
             }
             finally {
-                if ((Object)ex0 != null) 
+                if (ex0 != null) 
                     throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex0);
             }
         }
@@ -512,7 +512,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_ex);
             }
             finally {
-                if ((Object)ex0 != null) 
+                if (ex0 != null) 
                     throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex0);
             }
         }
@@ -545,7 +545,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_ex);
             }
             finally {
-                if ((Object)ex0 != null) 
+                if (ex0 != null) 
                     throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex0);
             }
         }
@@ -587,7 +587,7 @@ namespace cdo.JCW
                 throw com.ms.vjsharp.com.COMMarshaller.getCOMException(_ex);
             }
             finally {
-                if ((Object)ex0 != null) 
+                if (ex0 != null) 
                     throw com.ms.vjsharp.com.COMMarshaller.getCOMException(ex0);
             }
         }

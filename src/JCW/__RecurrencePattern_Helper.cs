@@ -226,7 +226,7 @@ namespace cdo.JCW
 		{
 			// Helpers built without a class wrapper get one here on first use. Later calls return
 			// the same instance, so AttemptQI on this helper finds the same cache.
-			if((Object)__jccw_obj==null)__jccw_obj=new com.ms.com.CUnknown((Object)__obj);
+			if(__jccw_obj==null)__jccw_obj=new com.ms.com.CUnknown(__obj);
 			return __jccw_obj;
 		}
 		
@@ -240,15 +240,15 @@ namespace cdo.JCW
 		public static cdo.RecurrencePattern getJavaCOMInterfaceWrapper(MAPI.RecurrencePattern obj)
 		{
 			// Null in gives null out.
-			if((object)obj==null)return null;
+			if(obj==null)return null;
 			else 
 			{
 				// If the COM object is itself a .NET callable wrapper around an object that
 				// already implements RecurrencePattern, that object is returned as is, so it does
 				// not get wrapped a second time.
-				if((Object)obj is com.ms.vjsharp.com.INETCallableWrapper)
+				if(obj is com.ms.vjsharp.com.INETCallableWrapper)
 				{
-					object o=((com.ms.vjsharp.com.INETCallableWrapper)(Object)obj).getWrappedObject();
+					object o=((com.ms.vjsharp.com.INETCallableWrapper)obj).getWrappedObject();
 					if(o is cdo.RecurrencePattern)return (cdo.RecurrencePattern)o;
 					else return new cdo.JCW.__RecurrencePattern_Helper(obj);
 				}
