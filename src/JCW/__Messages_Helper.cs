@@ -59,19 +59,13 @@ namespace cdo.JCW
             // Variant reaches the collection as whatever the marshaller yields for it, not as a
             // null Variant reference.
             try {
-                System.Object _LREFmodopt3 = com.ms.vjsharp.com.COMMarshaller.toSystemObject(Subject);
-                System.Object _a0 = _LREFmodopt3;
-                System.Object _LREFmodopt4 = com.ms.vjsharp.com.COMMarshaller.toSystemObject(Text);
-                System.Object _a1 = _LREFmodopt4;
-                System.Object _LREFmodopt5 = com.ms.vjsharp.com.COMMarshaller.toSystemObject(Type);
-                System.Object _a2 = _LREFmodopt5;
-                System.Object _LREFmodopt6 = com.ms.vjsharp.com.COMMarshaller.toSystemObject(Importance);
-                System.Object _a3 = _LREFmodopt6;
-                System.Object _LREFmodopt1 = __obj.Add(_a0, _a1, _a2, _a3);
-                System.Object _LREFmodopt0 = _LREFmodopt1;
-                com.ms.com.Variant _LREFmodopt2 = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(_LREFmodopt0);
-                com.ms.com.Variant _a4 = _LREFmodopt2;
-                return _a4;
+                System.Object net_Subject = com.ms.vjsharp.com.COMMarshaller.toSystemObject(Subject);
+                System.Object net_Text = com.ms.vjsharp.com.COMMarshaller.toSystemObject(Text);
+                System.Object net_Type = com.ms.vjsharp.com.COMMarshaller.toSystemObject(Type);
+                System.Object net_Importance = com.ms.vjsharp.com.COMMarshaller.toSystemObject(Importance);
+                System.Object ret = __obj.Add(net_Subject, net_Text, net_Type, net_Importance);
+                com.ms.com.Variant variant = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(ret);
+                return variant;
             }
             catch (System.Exception _ex) {
                 // Converting here means Java callers see one exception family whatever the
@@ -127,11 +121,9 @@ namespace cdo.JCW
         {
 
             try {
-                System.Object _LREFmodopt2 = __obj.Delete();
-                System.Object _LREFmodopt0 = _LREFmodopt2;
-                com.ms.com.Variant _LREFmodopt1 = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(_LREFmodopt0);
-                com.ms.com.Variant _a0 = _LREFmodopt1;
-                return _a0;
+                System.Object ret = __obj.Delete();
+                com.ms.com.Variant variant = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(ret);
+                return variant;
             }
             catch (System.Exception _ex) {
                 throw com.ms.vjsharp.com.COMMarshaller.getJavaException(_ex);
@@ -146,13 +138,10 @@ namespace cdo.JCW
         {
 
             try {
-                System.Object _LREFmodopt3 = com.ms.vjsharp.com.COMMarshaller.toSystemObject(Filter);
-                System.Object _a0 = _LREFmodopt3;
-                System.Object _LREFmodopt1 = __obj.GetFirst(_a0);
-                System.Object _LREFmodopt0 = _LREFmodopt1;
-                com.ms.com.Variant _LREFmodopt2 = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(_LREFmodopt0);
-                com.ms.com.Variant _a1 = _LREFmodopt2;
-                return _a1;
+                System.Object net_Filter = com.ms.vjsharp.com.COMMarshaller.toSystemObject(Filter);
+                System.Object ret = __obj.GetFirst(net_Filter);
+                com.ms.com.Variant variant = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(ret);
+                return variant;
             }
             catch (System.Exception _ex) {
                 throw com.ms.vjsharp.com.COMMarshaller.getJavaException(_ex);
@@ -167,13 +156,10 @@ namespace cdo.JCW
         {
 
             try {
-                System.Object _LREFmodopt3 = com.ms.vjsharp.com.COMMarshaller.toSystemObject(Filter);
-                System.Object _a0 = _LREFmodopt3;
-                System.Object _LREFmodopt1 = __obj.GetLast(_a0);
-                System.Object _LREFmodopt0 = _LREFmodopt1;
-                com.ms.com.Variant _LREFmodopt2 = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(_LREFmodopt0);
-                com.ms.com.Variant _a1 = _LREFmodopt2;
-                return _a1;
+                System.Object net_Filter = com.ms.vjsharp.com.COMMarshaller.toSystemObject(Filter);
+                System.Object ret = __obj.GetLast(net_Filter);
+                com.ms.com.Variant variant = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(ret);
+                return variant;
             }
             catch (System.Exception _ex) {
                 throw com.ms.vjsharp.com.COMMarshaller.getJavaException(_ex);
@@ -187,11 +173,9 @@ namespace cdo.JCW
         {
 
             try {
-                System.Object _LREFmodopt2 = __obj.GetNext();
-                System.Object _LREFmodopt0 = _LREFmodopt2;
-                com.ms.com.Variant _LREFmodopt1 = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(_LREFmodopt0);
-                com.ms.com.Variant _a0 = _LREFmodopt1;
-                return _a0;
+                System.Object ret = __obj.GetNext();
+                com.ms.com.Variant variant = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(ret);
+                return variant;
             }
             catch (System.Exception _ex) {
                 throw com.ms.vjsharp.com.COMMarshaller.getJavaException(_ex);
@@ -205,11 +189,9 @@ namespace cdo.JCW
         {
 
             try {
-                System.Object _LREFmodopt2 = __obj.GetPrevious();
-                System.Object _LREFmodopt0 = _LREFmodopt2;
-                com.ms.com.Variant _LREFmodopt1 = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(_LREFmodopt0);
-                com.ms.com.Variant _a0 = _LREFmodopt1;
-                return _a0;
+                System.Object ret = __obj.GetPrevious();
+                com.ms.com.Variant variant = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(ret);
+                return variant;
             }
             catch (System.Exception _ex) {
                 throw com.ms.vjsharp.com.COMMarshaller.getJavaException(_ex);
@@ -252,15 +234,11 @@ namespace cdo.JCW
         {
 
             try {
-                System.Object _LREFmodopt5 = com.ms.vjsharp.com.COMMarshaller.toSystemObject(SortOrder);
-                System.Object _a0 = _LREFmodopt5;
-                System.Object _LREFmodopt6 = com.ms.vjsharp.com.COMMarshaller.toSystemObject(PropID);
-                System.Object _a1 = _LREFmodopt6;
-                System.Object _LREFmodopt1 = __obj.Sort(_a0, _a1);
-                System.Object _LREFmodopt0 = _LREFmodopt1;
-                com.ms.com.Variant _LREFmodopt2 = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(_LREFmodopt0);
-                com.ms.com.Variant _a2 = _LREFmodopt2;
-                return _a2;
+                System.Object net_SortOrder = com.ms.vjsharp.com.COMMarshaller.toSystemObject(SortOrder);
+                System.Object net_PropID = com.ms.vjsharp.com.COMMarshaller.toSystemObject(PropID);
+                System.Object ret = __obj.Sort(net_SortOrder, net_PropID);
+                com.ms.com.Variant variant = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(ret);
+                return variant;
             }
             catch (System.Exception _ex) {
                 throw com.ms.vjsharp.com.COMMarshaller.getJavaException(_ex);
@@ -274,11 +252,9 @@ namespace cdo.JCW
         {
 
             try {
-                System.Object _LREFmodopt1 = __obj.Application;
-                System.Object _LREFmodopt0 = _LREFmodopt1;
-                com.ms.com.Variant _LREFmodopt2 = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(_LREFmodopt0);
-                com.ms.com.Variant _a0 = _LREFmodopt2;
-                return _a0;
+                System.Object ret = __obj.Application;
+                com.ms.com.Variant variant = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(ret);
+                return variant;
             }
             catch (System.Exception _ex) {
                 throw com.ms.vjsharp.com.COMMarshaller.getJavaException(_ex);
@@ -339,11 +315,9 @@ namespace cdo.JCW
         {
 
             try {
-                System.Object _LREFmodopt1 = __obj.Count;
-                System.Object _LREFmodopt0 = _LREFmodopt1;
-                com.ms.com.Variant _LREFmodopt2 = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(_LREFmodopt0);
-                com.ms.com.Variant _a0 = _LREFmodopt2;
-                return _a0;
+                System.Object ret = __obj.Count;
+                com.ms.com.Variant variant = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(ret);
+                return variant;
             }
             catch (System.Exception _ex) {
                 throw com.ms.vjsharp.com.COMMarshaller.getJavaException(_ex);
@@ -357,11 +331,9 @@ namespace cdo.JCW
         {
 
             try {
-                System.Object _LREFmodopt1 = __obj.Filter;
-                System.Object _LREFmodopt0 = _LREFmodopt1;
-                com.ms.com.Variant _LREFmodopt2 = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(_LREFmodopt0);
-                com.ms.com.Variant _a0 = _LREFmodopt2;
-                return _a0;
+                System.Object ret = __obj.Filter;
+                com.ms.com.Variant variant = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(ret);
+                return variant;
             }
             catch (System.Exception _ex) {
                 throw com.ms.vjsharp.com.COMMarshaller.getJavaException(_ex);
@@ -376,13 +348,10 @@ namespace cdo.JCW
         {
 
             try {
-                System.Object _LREFmodopt3 = com.ms.vjsharp.com.COMMarshaller.toSystemObject(Index);
-                System.Object _a0 = _LREFmodopt3;
-                System.Object _LREFmodopt1 = __obj[_a0];
-                System.Object _LREFmodopt0 = _LREFmodopt1;
-                com.ms.com.Variant _LREFmodopt2 = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(_LREFmodopt0);
-                com.ms.com.Variant _a1 = _LREFmodopt2;
-                return _a1;
+                System.Object net_Index = com.ms.vjsharp.com.COMMarshaller.toSystemObject(Index);
+                System.Object ret = __obj[net_Index];
+                com.ms.com.Variant variant = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(ret);
+                return variant;
             }
             catch (System.Exception _ex) {
                 throw com.ms.vjsharp.com.COMMarshaller.getJavaException(_ex);
@@ -464,11 +433,9 @@ namespace cdo.JCW
         {
 
             try {
-                System.Object _LREFmodopt1 = __obj.Parent;
-                System.Object _LREFmodopt0 = _LREFmodopt1;
-                com.ms.com.Variant _LREFmodopt2 = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(_LREFmodopt0);
-                com.ms.com.Variant _a0 = _LREFmodopt2;
-                return _a0;
+                System.Object ret = __obj.Parent;
+                com.ms.com.Variant variant = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(ret);
+                return variant;
             }
             catch (System.Exception _ex) {
                 throw com.ms.vjsharp.com.COMMarshaller.getJavaException(_ex);
@@ -482,11 +449,9 @@ namespace cdo.JCW
         {
 
             try {
-                System.Object _LREFmodopt1 = __obj.Session;
-                System.Object _LREFmodopt0 = _LREFmodopt1;
-                com.ms.com.Variant _LREFmodopt2 = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(_LREFmodopt0);
-                com.ms.com.Variant _a0 = _LREFmodopt2;
-                return _a0;
+                System.Object ret = __obj.Session;
+                com.ms.com.Variant variant = com.ms.vjsharp.com.COMMarshaller.toJavaVariant(ret);
+                return variant;
             }
             catch (System.Exception _ex) {
                 throw com.ms.vjsharp.com.COMMarshaller.getJavaException(_ex);
@@ -504,9 +469,8 @@ namespace cdo.JCW
         {
 
             try {
-                System.Object _LREFmodopt1 = com.ms.vjsharp.com.COMMarshaller.toSystemObject(newValue);
-                System.Object _a0 = _LREFmodopt1;
-                __obj.Filter = _a0;
+                System.Object net_newValue = com.ms.vjsharp.com.COMMarshaller.toSystemObject(newValue);
+                __obj.Filter = net_newValue;
             }
             catch (System.Exception _ex) {
                 throw com.ms.vjsharp.com.COMMarshaller.getJavaException(_ex);
@@ -520,9 +484,8 @@ namespace cdo.JCW
         {
 
             try {
-                System.Object _LREFmodopt1 = com.ms.vjsharp.com.COMMarshaller.toSystemObject(newValue);
-                System.Object _a0 = _LREFmodopt1;
-                __obj.Parent = _a0;
+                System.Object net_newValue = com.ms.vjsharp.com.COMMarshaller.toSystemObject(newValue);
+                __obj.Parent = net_newValue;
             }
             catch (System.Exception _ex) {
                 throw com.ms.vjsharp.com.COMMarshaller.getJavaException(_ex);
@@ -536,9 +499,8 @@ namespace cdo.JCW
         {
 
             try {
-                System.Object _LREFmodopt1 = com.ms.vjsharp.com.COMMarshaller.toSystemObject(newValue);
-                System.Object _a0 = _LREFmodopt1;
-                __obj.Session = _a0;
+                System.Object net_newValue = com.ms.vjsharp.com.COMMarshaller.toSystemObject(newValue);
+                __obj.Session = net_newValue;
             }
             catch (System.Exception _ex) {
                 throw com.ms.vjsharp.com.COMMarshaller.getJavaException(_ex);
